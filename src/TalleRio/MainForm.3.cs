@@ -1,0 +1,185 @@
+using TalleRio.Algorithm;
+
+using TalleRio.Components;
+using TalleRio.Entities;
+using TalleRio.ProjeIslemleri;
+using TalleRio.Properties;
+using sunum.Reports;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+namespace TalleRio
+{
+    public partial class MainForm : Form
+        
+    {
+
+        public void ProjeAc()
+        {
+            txtProjeAd.Text = proje.ProjeAd;
+            dtmProjeTarihi.Value = proje.ProjeTarihi;
+            cmbYil.SelectedIndex = proje.ProjeTarihi.Year - 2016;
+            cmbAy.SelectedIndex = proje.ProjeTarihi.Month - 1;
+            cmbGun.SelectedIndex = proje.ProjeTarihi.Day - 1;
+            txtTeklifNumarasi.Text = proje.TeklifNumarasi;
+            txtProjeYorum.Text = proje.ProjeYorum;
+            cmbBeslemeSuyuTipi.SelectedIndex = (int)proje.BeslemeSuyuTipi;
+            proje.BeslemeSuyuTipi = cmbBeslemeSuyuTipi.SelectedIndex;
+            nmrBeslemeSuyuSerlikDegerimglCaCO3.Value = (decimal)proje.BeslemeSuyuSerlikDegerimglCaCO3;
+            nmrBeslemeSuyuBikarbonatDegeriHCO3mgl.Value = (decimal)proje.BeslemeSuyuBikarbonatDegeriHCO3mgl;
+            nmrDizaynSicaklikDegeriC.Value = (decimal)proje.DizaynSicaklikDegeriC;
+            cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuAskidaKatiMaddemgl);
+            cmbBeslemeSuyuBulaniklikNTU.Text = proje.BeslemeSuyuBulaniklikNTU.ToString(resM);
+            cmbBeslemeSuyuTOCmgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuTOCmgl);
+            cmbModulTipi.SelectedIndex = proje.ModulTipi;
+            nmrUretimSuyuDebisim3h.Value = (decimal)proje.UretimSuyuDebisim3h;
+            nmrGirisDebisim3h.Value = (decimal)proje.GirisDebisim3h;
+            nmrFiltrasyonAkiDegerilm2h.Value = (decimal)proje.FiltrasyonAkiDegerilm2h;
+            nmrTersYikamaAkiDegerilm2h.Value = (decimal)proje.TersYikamaAkiDegerilm2h;
+            nmrTersYikamaHavaDebisiNm3h.Value = (decimal)proje.TersYikamaHavaDebisiNm3h;
+            nmrOnYikamaDebisim3hadetmodul.Value = (decimal)proje.OnYikamaDebisim3hadetmodul;
+            nmrKimyasalTersYikamaAkiDegerilm2h.Value = (decimal)proje.KimyasalTersYikamaAkiDegerilm2h;
+            nmrUretimSuyuBasincibar.Value = (decimal)proje.UretimSuyuBasincibar;
+            nmrTersYikamaAraligidakika.Value = (decimal)proje.TersYikamaAraligidakika;
+            nmrHavaileYikamaAraligidakika.Value = (decimal)proje.HavaileYikamaAraligidakika;
+            cmbHamSuAsitDozaji.SelectedIndex = (int)proje.HamSuAsitTipi;
+            cmbHamSuOksidantDozaji.SelectedIndex = (int)proje.HamSuOksidantTipi;
+            cmbHamSuKoagulantDozaji.SelectedIndex = (int)proje.HamSuKoagulantTipi;
+            cmbTersYikamaSirasindaOksidantDozaji.SelectedIndex = (int)proje.TersYikamaSirasindaOksidantTipi;
+            nmrHamSuAsitDozaji.Value = (decimal)proje.HamSuAsitDozaji;
+            nmrHamSuOksidantDozaji.Value = (decimal)proje.HamSuOksidantDozaji;
+            nmrHamSuKoagulantDozaji.Value = (decimal)proje.HamSuKoagulantDozaji;
+            nmrTersYikamaSirasindaOksidantDozaji.Value = (decimal)proje.TersYikamaSirasindaOksidantDozaji;
+            cmbOnFiltreElekAraligi.SelectedIndex = Convert.ToInt32(proje.OnFilterElekAralikmm);
+            nmrOnFiltreCalısmaVerimi.Value = (decimal)proje.OnFiltreCalısmaVerimi;
+            nmrDebim3h.Value = (decimal)proje.Debim3h;
+            cmbDebim3h.SelectedIndex = (int)proje.DBirim;
+            cmbDeadEndCrossFlow.SelectedIndex = proje.DeadEndCrossFlow;
+            nmrCrossFlowPercent.Value = (decimal)proje.CrossFlowPercent;
+            nmrSecilenUniteSayisi.Value = (decimal)proje.SecilenUniteSayisi;
+            nmrSecilenModulSayisiHerUniteIcin.Value = (decimal)proje.SecilenModulSayisiHerUniteIcin;
+            nmrOtomatikVanalarinAcmaKapamaSuresi.Value = (decimal)proje.OtomatikVanalarinAcmaKapamaSuresi;
+            nmrSantrifujPompalarinCalismayaBaslamaSuresi.Value = (decimal)proje.SantrifujPompalarinCalismayaBaslamaSuresi;
+            if (proje.TesisCalismaSuresi == 0)
+                chkbxMaliyetHesabiGoster.Checked = false;
+            else
+                chkbxMaliyetHesabiGoster.Checked = true;
+            if (proje.NetGrossAkiHesaplaSw == 0)
+                chkbxNetveGrossAkiGoster.Checked = false;
+            else
+                chkbxNetveGrossAkiGoster.Checked = true;
+            dgKimyasalListe.DataSource = null;
+            dgKimyasalListe.DataSource = proje.KimyasalMaddeListe;
+            GridDilAyarla();
+            nmrKimyasalStokSuresigun.Value = (decimal)proje.KimyasalStokSuresigun;
+            nmrHavaileTersYikamaSuresisn.Value = (decimal)proje.HavaileTersYikamaSuresisn;
+            nmrDrenajSuresisn.Value = (decimal)proje.DrenajSuresisn1;
+            nmr1TersYikamaSuresisn.Value = (decimal)proje.TersYikamaSuresisn1;
+            nmr2TersYikamaSuresisn.Value = (decimal)proje.TersYikamaSuresisn2;
+            nmrOnYikamaSuresisn.Value = (decimal)proje.OnYikamaSuresisn;
+            nmrAlkaliYikamaSikligisaat.Value = (decimal)proje.AlkaliYikamaSikligisaat;
+            nmrAsidikYikamaSikligisaat.Value = (decimal)proje.AsidikYikamaSikligisaat;
+            nmrKimyasalIcindeBeklemeSuresidakika.Value = (decimal)proje.KimyasalIcindeBeklemeSuresidakika;
+            nmrYikamaKapasitesim3hmodul.Value = (decimal)proje.YikamaKapasitesim3hmodul;
+            nmrTersYikamaHavaDebisiNm3h.Value = (decimal)proje.TersYikamaHavaDebisiNm3h;
+            nmrYikamaSikligigun.Value = (decimal)proje.YikamaSikligigun;
+            nmrYikamaSuresidakika.Value = (decimal)proje.YikamaSuresidakika;
+            DizaynAyarlariDigerComboBoxAyarla();
+            cmbTesisdekullanilacakAsitTipi.SelectedIndex = cmbTesisdekullanilacakAsitTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakAsitTipi.SelectedValue));
+            nmrTesisdekullanilacakAsitTipiDozaj.Value = (decimal)proje.TesisdekullanilacakAsitTipiDozaji;
+            cmbTesisdekullanilacakAlkaliTipi.SelectedIndex = cmbTesisdekullanilacakAlkaliTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakAlkaliTipi.SelectedValue));
+            nmrTesisdekullanilacakAlkaliTipiDozaj.Value = (decimal)proje.TesisdekullanilacakAlkaliTipiDozaj;
+            cmbTesisdekullanilacakOksidantTipi.SelectedIndex = cmbTesisdekullanilacakOksidantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakOksidantTipi.SelectedValue));
+            nmrTesisdekullanilacakOksidantTipiDozaj.Value = (decimal)proje.TesisdekullanilacakOksidantTipiDozaj;
+            cmbTesisdekullanilacakKoagulantTipi.SelectedIndex = cmbTesisdekullanilacakKoagulantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakKoagulantTipi.SelectedValue));
+            TesisteKullanilacakKimyasalSIGuncelle();
+            nmrSecilenModulSayisiHerUniteIcin.Value = (decimal)proje.SecilenModulSayisiHerUniteIcin;
+            nmrGerekliOlanUltrafiltrasyonModuluSayisi.Value = (decimal)proje.GerekliOlanUltrafiltrasyonModuluSayisi;
+            lblOnerilenUniteSayisiValue.Text = proje.OnerilenUniteSayisi;
+            nmrHesaplananModulSayisiHerUniteIcin.Value = (decimal)proje.HesaplananModulSayisiHerUniteIcin;
+            nmrToplamModulSayisi.Value = (decimal)proje.ToplamModulSayisi;
+            ilkKezHesaplama = 0;
+        }
+
+        private void projeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            projeyiKaydetToolStripMenuItemFnct();
+        }
+		
+
+        public void
+projeyiKaydetToolStripMenuItemFnct()
+        {
+
+            string sometext;
+
+            saveFileDialog1.FileName = (String.IsNullOrEmpty(outerFilePath) ? string.Empty : outerFilePath);
+            saveFileDialog1.Filter = resM.GetString("lbldemo_mud8c") + (char)0 + resM.GetString("lbldemo_mud8c_Ext");
+            saveFileDialog1.DefaultExt = "ads";
+            saveFileDialog1.AddExtension = true;
+            sometext = (String)Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Bratavia");
+            try
+            {
+                if (!Directory.Exists(sometext))
+                    Directory.CreateDirectory(sometext);
+            }
+            catch (Exception) { }
+
+            if (Directory.Exists(sometext))
+            {
+                saveFileDialog1.InitialDirectory = System.IO.Path.GetFullPath(sometext);
+                saveFileDialog1.RestoreDirectory = true;
+            }
+
+            if (saveFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                return;
+
+            if (Path.GetExtension(saveFileDialog1.FileName).ToLower() != ".ads")
+            {
+                MessageBox.Show(resM.GetString("lblExtensionError").Replace("{0}", ".ads"));
+                return;
+            }
+
+            try
+            {
+                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+                ProjeGuncelle();
+                ProjectFile pj = GetProjectFileFromProject();
+
+                Encryption.SerializeAndEncrypt<ProjectFile>(saveFileDialog1.FileName, pj, des);
+            }
+            catch
+            {
+                MessageBox.Show(resM.GetString("lblSaveError"));
+            }
+
+            outerFilePath = string.Empty;
+        }
+
+
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void btnKimyasalKaldir_Click(object sender, EventArgs e)
+        {
+            TesisteKullanilacakKimyasalSIGuncelle();
+            for (int c = 0; c < dgKimyasalListe.SelectedRows.Count; c++)
+            {
+                DataGridViewRow row = dgKimyasalListe.SelectedRows[c];
+                KimyasalMadde kimyasal = proje.KimyasalMaddeListe.Find(p => p == (KimyasalMadde)row.DataBoundItem);
+                if (kimyasal.KimyasalMaddeKimliqi > 6)
+                    proje.KimyasalMaddeListe.Remove(kimyasal);
+            }
+            dgKimyasalListe.DataSource = null;
+            dgKimyasalListe.DataSource = proje.KimyasalMaddeListe;
+            DizaynAyarlariDigerComboBoxAyarla();
+            GridDilAyarla();
+        }
+    }
+}
