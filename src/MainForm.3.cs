@@ -10,10 +10,7 @@ using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TalleRio.Common;
 using TalleRio.Entities;
-using TalleRio.Extensions;
-using WcfService;
 
 #endregion
 

@@ -19,7 +19,7 @@ namespace TalleRio
                 return;
             }
             DataGridViewRow row = this.dgKimyasalListe.SelectedRows[0];
-            KimyasalMadde m = this.proje.KimyasalMaddeListe.Find(kimyasalMadde => kimyasalMadde.MaddeKisaAdi == row.Cells["MaddeKisaAdi"].Value.ToString());
+            KimyasalMadde m = this.proje.KimyasalMaddeListe.Find(kimyasalMadde => kimyasalMadde.KimyasalAd == row.Cells["KimyasalAd"].Value.ToString());
             this.TesisteKullanilacakKimyasalSIGuncelle();
             using (ChemicalOperation chemicalOperation = new ChemicalOperation(this, Thread.CurrentThread.CurrentUICulture, ChemicalOperation.KimyasalIslemKipi.KimyasalSectimi, m))
             {

@@ -5,7 +5,6 @@ using System.IO;
 using TalleRio.Entities;
 using TalleRio.Components;
 using Microsoft.Reporting.WinForms;
-using BrataviaMembranSDK;
 
 namespace TalleRio
 {
@@ -58,6 +57,9 @@ namespace TalleRio
                 case "NaOH":
                     res = resM.GetString("NaOH");
                     break;
+                default:
+                    res = str;
+                    break;
             }
             return res;
         }
@@ -71,7 +73,7 @@ namespace TalleRio
 
             foreach (KimyasalMadde kmp in proje.KimyasalMaddeListe)
             {
-                switch (kmp.KimyasalAdi)
+                switch (kmp.KimyasalAd)
                 {
                     case "CaOHtw":
                     case "NaOH/CaOHtv":
@@ -141,7 +143,7 @@ namespace TalleRio
                     try
                     {
                         DESCryptoServiceProvider dcsp = new DESCryptoServiceProvider();
-                        ProjectFile prFile = (ProjectFile)openFileDialog1.FileName.DecryptFromFileTo(dcsp);
+                        ProjectFile prFile = Tools.DecryptAndDeserializeProject(openFileDialog1.FileName, dcsp);
                         SetProjectFromProjectFile(prFile);
                         ProjeAc();
                     }
@@ -164,12 +166,12 @@ namespace TalleRio
             this.dataGridView1.Visible = false;
             this.reportViewer1.Visible = false;
 
-            if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + Tools.fpath))
+            if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + Tools.fpath))
             {
                 DESCryptoServiceProvider dcsp = new DESCryptoServiceProvider();
-                Licence lisansky = (Licence)(Path.GetDirectoryName(Application.ExecutablePath) + Tools.fpath).DecryptFromFileTo(dcsp);
-                this.desginerName = lisansky.DesignerFirstName + " " + lisansky.DesignerLastName + " " + lisansky.DesignerCompanyName;
-                this.designerCompanyName = lisansky.DesignerCompanyName;
+                Licence lisansky = Tools.DecryptAndDeserializeLicence(AppDomain.CurrentDomain.BaseDirectory + Tools.fpath, dcsp);
+                this.desginerName = lisansky.ad + " " + lisansky.soyad + " " + lisansky.sirketAd;
+                this.designerCompanyName = lisansky.sirketAd;
             }
             else
             {

@@ -178,7 +178,7 @@ namespace TalleRio {
                 basicHttpBinding.CloseTimeout = new TimeSpan(0, 5, 59);
                 basicHttpBinding.ReceiveTimeout = new TimeSpan(0, 5, 59);
                 basicHttpBinding.OpenTimeout = new TimeSpan(0, 5, 59);
-                GetLicenceBratavia34v1Client licenceBratavia34v1Client = new GetLicenceBratavia34v1Client((System.ServiceModel.Channels.Binding)basicHttpBinding, new EndpointAddress("ENDPOINT_ADDRESS_99"));
+                GetLicenceBratavia34v1Client licenceBratavia34v1Client = new GetLicenceBratavia34v1Client((System.ServiceModel.Channels.Binding)basicHttpBinding, new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["LicenceServiceAddress"]));
                 int key = new Random().Next(100000, 999999);
                 string licenceKey = licenceBratavia34v1Client.GetLicence34x(Tools.Kullanici, licence.ad, licence.soyad, licence.sirketAd, licence.isUnvan, licence.ePosta, licence.Kita, licence.Ulke, Tools.GenD2(licence.ad, licence.soyad, licence.isUnvan, licence.ePosta, licence.sirketAd, key.ToString()), key.ToString(), Tools.ProgramVersiyon, licence.MacAddress, licence.DomainName);
                 string str1 = string.Empty;
@@ -398,7 +398,7 @@ namespace TalleRio {
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(860, 302);
             this.panel1.TabIndex = 0;
-            this.cmbUlke.DisplayMember = "Ad";
+            this.cmbUlke.DisplayMember = "UlkeAd";
             this.cmbUlke.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbUlke.Font = new Font("Microsoft Sans Serif", 11f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.cmbUlke.FormattingEnabled = true;

@@ -15,23 +15,23 @@ namespace TalleRio
             KimyasalMadde kimyasalkoagulant, kimyasaloksidan, kimyasalasit, kimyasalalkali;
 
             #region "Proje Sheet"
-            proje.designerCompanyName = designerCompanyName;
-            proje.desginerName = desginerName;
+            proje.SirketAd = designerCompanyName;
+            proje.RaporHazirlayan = desginerName;
             proje.LisansDurum = lisansDurum;
-            proje.ProjeAdi = txtProjeAd.Text;
-            proje.IlkYikamaBaslamaTarihi = new DateTime(Convert.ToInt32(cmbYil.SelectedItem), Convert.ToInt32(cmbAy.SelectedItem), Convert.ToInt32(cmbGun.SelectedItem));
+            proje.ProjeAd = txtProjeAd.Text;
+            proje.ProjeTarihi = new DateTime(Convert.ToInt32(cmbYil.SelectedItem), Convert.ToInt32(cmbAy.SelectedItem), Convert.ToInt32(cmbGun.SelectedItem));
             proje.TeklifNumarasi = txtTeklifNumarasi.Text;
             proje.ProjeYorum = txtProjeYorum.Text;
 
-            proje.BeslemeSuyuTipiText = cmbBeslemeSuyuTipi.SelectedText;
-            proje.BeslemeSuyuTipi = cmbBeslemeSuyuTipi.SelectedItem.ToString();
+            proje.BeslemeSuyuTipiAd = cmbBeslemeSuyuTipi.Text;
+            proje.BeslemeSuyuTipi = cmbBeslemeSuyuTipi.SelectedIndex;
             proje.BeslemeSuyuSerlikDegerimglCaCO3 = nmrBeslemeSuyuSerlikDegerimglCaCO3.Value;
             proje.BeslemeSuyuBikarbonatDegeriHCO3mgl = nmrBeslemeSuyuBikarbonatDegeriHCO3mgl.Value;
             proje.DizaynSicaklikDegeriC = Convert.ToInt32(nmrDizaynSicaklikDegeriC.Value);
-            proje.BeslemeSuyuBulaniklikNTU = Utilities.Ceviri.KaynakAnahtari(cmbBeslemeSuyuBulaniklikNTU.SelectedItem.ToString(), resM);
+            proje.BeslemeSuyuBulaniklikNTU = Tools.GetSelectedIndexBeslemeSuyuBulaniklikNTU_V2(cmbBeslemeSuyuBulaniklikNTU.SelectedItem.ToString(), resM);
             proje.BeslemeSuyuAskidaKatiMaddemgl = cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedItem.ToString();
             proje.BeslemeSuyuTOCmgl = cmbBeslemeSuyuTOCmgl.SelectedItem.ToString();
-            proje.ModulTipi = cmbModulTipi.SelectedText;
+            proje.ModulTipi = cmbModulTipi.SelectedIndex;
 
             proje.UretimSuyuDebisim3h = nmrUretimSuyuDebisim3h.Value;
             proje.GirisDebisim3h = nmrGirisDebisim3h.Value;
@@ -44,43 +44,43 @@ namespace TalleRio
             proje.TersYikamaAraligidakika = Convert.ToInt32(nmrTersYikamaAraligidakika.Value);
             proje.HavaileYikamaAraligidakika = Convert.ToInt32(nmrHavaileYikamaAraligidakika.Value);
 
-            proje.HamSuAsitDozajiBirimi = cmbHamSuAsitDozaji.SelectedText;
-            proje.HamSuOksidantDozajiBirimi = cmbHamSuOksidantDozaji.SelectedText;
-            proje.HamSuKoagulantDozajiBirimi = cmbHamSuKoagulantDozaji.SelectedText;
-            proje.TersYikamaSirasindaOksidantDozajiBirimi = cmbTersYikamaSirasindaOksidantDozaji.SelectedText;
+            proje.HamSuAsitDozajiVarYok = cmbHamSuAsitDozaji.SelectedIndex;
+            proje.HamSuOksidantDozajiVarYok = cmbHamSuOksidantDozaji.SelectedIndex;
+            proje.HamSuKoagulantDozajiVarYok = cmbHamSuKoagulantDozaji.SelectedIndex;
+            proje.TersYikamaSirasindaOksidantDozajiVarYok = cmbTersYikamaSirasindaOksidantDozaji.SelectedIndex;
             proje.HamSuAsitDozaji = nmrHamSuAsitDozaji.Value;
             proje.HamSuOksidantDozaji = nmrHamSuOksidantDozaji.Value;
             proje.HamSuKoagulantDozaji = nmrHamSuKoagulantDozaji.Value;
             proje.TersYikamaSirasindaOksidantDozaji = nmrTersYikamaSirasindaOksidantDozaji.Value;
 
-            proje.OnFiltreElekAraligi = Convert.ToInt32(cmbOnFiltreElekAraligi.SelectedText);
+            proje.OnFiltreElekAraligi = Tools.GetOnFiltreElekAraligiValue(cmbOnFiltreElekAraligi.SelectedIndex);
             proje.DeadEndPercent = 100m;
-            proje.CrossFlowPercent = nmrCrossFlowPercent.Value;
+            proje.CrossYuzde = nmrCrossFlowPercent.Value;
             proje.Debim3h = nmrDebim3h.Value;
-            proje.DebiBirimi = cmbDebim3h.SelectedText;
-            proje.DeadEndCrossFlow = cmbDeadEndCrossFlow.SelectedText;
+            proje.Debim3hTip = cmbDebim3h.SelectedIndex;
+            proje.DeadEndCrossFlow = cmbDeadEndCrossFlow.SelectedIndex;
             proje.SecilenUniteSayisi = Convert.ToInt32(nmrSecilenUniteSayisi.Value);
-            proje.secilenModulSayisiHerUniteIcin = Convert.ToInt32(nmrSecilenModulSayisiHerUniteIcin.Value);
+            proje.SecilenModulSayisiHerUniteIcin = Convert.ToInt32(nmrSecilenModulSayisiHerUniteIcin.Value);
             proje.OtomatikVanalarinAcmaKapamaSuresi = Convert.ToInt32(nmrOtomatikVanalarinAcmaKapamaSuresi.Value);
             proje.SantrifujPompalarinCalismayaBaslamaSuresi = Convert.ToInt32(nmrSantrifujPompalarinCalismayaBaslamaSuresi.Value);
 
             proje.MaliyetHesabiGoster = (chkbxMaliyetHesabiGoster.Checked) ? 1 : 0;
-            proje.NetveGrossAkiGoster = (chkbxNetveGrossAkiGoster.Checked) ? 1 : 0;
+            proje.NetGrossAkiGoster = (chkbxNetveGrossAkiGoster.Checked) ? 1 : 0;
 
-            kimyasalkoagulant = proje.KimyasalMaddeListe.Find(m => m.Name == proje.TesisdekullanilacakKoagulantTipi);
-            proje.KoagulantBirimFiyat = kimyasalkoagulant.BirimFiyat;
-            kimyasalasit = proje.KimyasalMaddeListe.Find(m => m.Name == proje.TesisdekullanilacakAsitTipi);
-            proje.AsitBirimFiyat = kimyasalasit.BirimFiyat;
-            kimyasalalkali = proje.KimyasalMaddeListe.Find(m => m.Name == proje.TesisdekullanilacakAlkaliTipi);
-            proje.AlkaliBirimFiyat = kimyasalalkali.BirimFiyat;
-            kimyasaloksidan = proje.KimyasalMaddeListe.Find(m => m.Name == proje.TesisdekullanilacakOksidantTipi);
-            proje.OksidantBirimFiyat = kimyasaloksidan.BirimFiyat;
+            kimyasalkoagulant = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakKoagulantTipi);
+            proje.CoagulantBasePrice = kimyasalkoagulant.BirimFiyat;
+            kimyasalasit = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakAsitTipi);
+            proje.AcidBasePrice = kimyasalasit.BirimFiyat;
+            kimyasalalkali = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakAlkaliTipi);
+            proje.AlcaliBasePrice = kimyasalalkali.BirimFiyat;
+            kimyasaloksidan = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakOksidantTipi);
+            proje.OxidantBasePrice = kimyasaloksidan.BirimFiyat;
 
             proje.KimyasalStokSuresigun = Convert.ToInt32(nmrKimyasalStokSuresigun.Value);
             proje.HavaileTersYikamaSuresisn = Convert.ToInt32(nmrHavaileTersYikamaSuresisn.Value);
             proje.DrenajSuresisn = Convert.ToInt32(nmrDrenajSuresisn.Value);
-            proje.TersYikama1Suresisn = Convert.ToInt32(nmr1TersYikamaSuresisn.Value);
-            proje.TersYikama2Suresisn = Convert.ToInt32(nmr2TersYikamaSuresisn.Value);
+            proje.BirinciTersYikamaSuresisn = Convert.ToInt32(nmr1TersYikamaSuresisn.Value);
+            proje.IkinciTersYikamaSuresisn = Convert.ToInt32(nmr2TersYikamaSuresisn.Value);
             proje.OnYikamaSuresisn = Convert.ToInt32(nmrOnYikamaSuresisn.Value);
             proje.AlkaliYikamaSikligisaat = nmrAlkaliYikamaSikligisaat.Value;
             proje.AsidikYikamaSikligisaat = nmrAsidikYikamaSikligisaat.Value;
@@ -89,21 +89,21 @@ namespace TalleRio
             proje.YikamaSikligigun = Convert.ToInt32(nmrYikamaSikligigun.Value);
             proje.YikamaSuresidakika = Convert.ToInt32(nmrYikamaSuresidakika.Value);
 
-            proje.TesisdekullanilacakAsitTipiID = ((KimyasalMadde)cmbTesisdekullanilacakAsitTipi.SelectedItem).ID;
+            proje.TesisdekullanilacakAsitTipi = ((KimyasalMadde)cmbTesisdekullanilacakAsitTipi.SelectedItem).Id;
             proje.TesisdekullanilacakAsitTipiDozaj = nmrTesisdekullanilacakAsitTipiDozaj.Value;
-            proje.TesisdekullanilacakAsitTipi = cmbTesisdekullanilacakAsitTipi.Text;
-            proje.TesisdekullanilacakAlkaliTipiID = ((KimyasalMadde)cmbTesisdekullanilacakAlkaliTipi.SelectedItem).ID;
+            proje.TesisdekullanilacakAsitTipiAd = cmbTesisdekullanilacakAsitTipi.Text;
+            proje.TesisdekullanilacakAlkaliTipi = ((KimyasalMadde)cmbTesisdekullanilacakAlkaliTipi.SelectedItem).Id;
             proje.TesisdekullanilacakAlkaliTipiDozaj = nmrTesisdekullanilacakAlkaliTipiDozaj.Value;
-            proje.TesisdekullanilacakAlkaliTipi = cmbTesisdekullanilacakAlkaliTipi.Text;
-            proje.TesisdekullanilacakOksidantTipiID = ((KimyasalMadde)cmbTesisdekullanilacakOksidantTipi.SelectedItem).ID;
+            proje.TesisdekullanilacakAlkaliTipiAd = cmbTesisdekullanilacakAlkaliTipi.Text;
+            proje.TesisdekullanilacakOksidantTipi = ((KimyasalMadde)cmbTesisdekullanilacakOksidantTipi.SelectedItem).Id;
             proje.TesisdekullanilacakOksidantTipiDozaj = nmrTesisdekullanilacakOksidantTipiDozaj.Value;
-            proje.TesisdekullanilacakOksidantTipi = cmbTesisdekullanilacakOksidantTipi.Text;
-            proje.TesisdekullanilacakKoagulantTipiID = ((KimyasalMadde)cmbTesisdekullanilacakKoagulantTipi.SelectedItem).ID;
-            proje.TesisdekullanilacakKoagulantTipi = cmbTesisdekullanilacakKoagulantTipi.Text;
+            proje.TesisdekullanilacakOksidantTipiAd = cmbTesisdekullanilacakOksidantTipi.Text;
+            proje.TesisdekullanilacakKoagulantTipi = ((KimyasalMadde)cmbTesisdekullanilacakKoagulantTipi.SelectedItem).Id;
+            proje.TesisdekullanilacakKoagulantTipiAd = cmbTesisdekullanilacakKoagulantTipi.Text;
 
             TesisteKullanilacakKimyasalSIGuncelle();
 
-            nmrSecilenModulSayisiHerUniteIcin.Value = Convert.ToDecimal(proje.secilenModulSayisiHerUniteIcin);
+            nmrSecilenModulSayisiHerUniteIcin.Value = Convert.ToDecimal(proje.SecilenModulSayisiHerUniteIcin);
             nmrGerekliOlanUltrafiltrasyonModuluSayisi.Value = Convert.ToDecimal(proje.GerekliOlanUltrafiltrasyonModuluSayisi);
             lblOnerilenUniteSayisiValue.Text = Convert.ToString(proje.OnerilenUniteSayisi);
             nmrHesaplananModulSayisiHerUniteIcin.Value = Convert.ToDecimal(proje.HesaplananModulSayisiHerUniteIcin);

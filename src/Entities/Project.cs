@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace TalleRio.Entities
 {
-    class Project
+    partial class Project
     {
         /// <summary>
         /// Modul tipi
@@ -45,10 +45,6 @@ namespace TalleRio.Entities
         /// </summary>
         public long SecilenModulSayisiHerUniteIcin { get; set; }
         /// <summary>
-        /// Toplam modül sayısı
-        /// </summary>
-        public long ToplamModulSayisi { get; set; }
-        /// <summary>
         /// Kimyasal madde listesi
         /// </summary>
         public List<TalleRio.Components.KimyasalMadde> KimyasalMaddeListe { get; set; }
@@ -68,54 +64,6 @@ namespace TalleRio.Entities
         /// Tesiste kullanılacak alkali tipi dozaj
         /// </summary>
         public decimal TesisdekullanilacakAlkaliTipiDozaj { get; set; }
-        /// <summary>
-        /// Tesiste kullanılacak oksidant tipi dozaj
-        /// </summary>
-        public decimal TesisdekullanilacakOksidantTipiDozaj { get; set; }
-        /// <summary>
-        /// Toplam Membran Alan
-        /// </summary>
-        public decimal ToplamMembranAlan { get; set; }
-        /// <summary>
-        /// Bir ünite için ters yıkama pompa debisi
-        /// </summary>
-        public decimal BirUniteicinTersYikamaPompaDebisi { get; set; }
-        /// <summary>
-        /// Bir ünite için kimyasallı ters yıkama pompa debisi
-        /// </summary>
-        public decimal BirUniteIcinKimyasalliTersYikamaPompaDebisi { get; set; }
-        /// <summary>
-        /// Bir ayda yapılabilecek alkali CEB yıkaması sayısı
-        /// </summary>
-        public long BirAydaYapabilecegiAlkalliCEBYikamaSayisi { get; set; }
-        /// <summary>
-        /// Bir ayda yapılabilecek asitli cEB yıkaması sayısı
-        /// </summary>
-        public long BirAydaYapabilecegiAsidikCEBYikamaSayisi { get; set; }
-        /// <summary>
-        /// Bir günde yapabildiği ters yıkama sayısı
-        /// </summary>
-        public decimal BirGundeYapabildigiTersYikamaSayisi { get; set; }
-        /// <summary>
-        /// Ön yıkama için attığı saatlik su miktarı
-        /// </summary>
-        public decimal OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi { get; set; }
-        /// <summary>
-        /// Toplam yıkamalar için ihtiyaç duyulan su beslemesi  (m3/h)
-        /// </summary>
-        public decimal ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaSonrasi { get; set; }
-        /// <summary>
-        /// Bir gün içinde üretim yapabildiği süre
-        /// </summary>
-        public decimal BirGündeUretimYapabildigiSure { get; set; }
-        /// <summary>
-        /// Bir saatte beslenmesi gereken su miktarı
-        /// </summary>
-        public decimal BirSaatteBeslenmesiGerekenSuMiktari { get; set; }
-        /// <summary>
-        /// İşletme Akı Değeri
-        /// </summary>
-        public decimal IsletmeAkiDegeri { get; set; }
 
         /// <summary>
         /// Brüt Akı
@@ -195,7 +143,7 @@ namespace TalleRio.Entities
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
         el.TemizlikMaddeTipi == 0);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / (Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100));
+                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
             set { CEBYikamaAsitDozajPompaDebisi = value; }
         }
@@ -209,7 +157,7 @@ namespace TalleRio.Entities
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
        el.TemizlikMaddeTipi == 0);
-                return (((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk)));
+                return (((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk)));
             }
             set { CEBYikamaAsitDozajPompaDebisiYogunluk = value; }
         }
@@ -220,7 +168,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
          el.TemizlikMaddeTipi == 1);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
-                    (Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100));
+                    (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
             set { CEBYikamaAlkaliDozajPompasi = value; }
         }
@@ -231,7 +179,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
       el.TemizlikMaddeTipi == 1);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
-                    ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk));
+                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
             set { CEBYikamaAlkaliDozajPompasiYogunluk = value; }
         }
@@ -242,7 +190,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
         el.TemizlikMaddeTipi == 2);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
-                    (Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100));
+                    (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
             set { CEBYikamaOksidantDozajPompaDebisi = value; }
         }
@@ -253,7 +201,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
        el.TemizlikMaddeTipi == 2);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
-                    ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk));
+                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
             set { CEBYikamaOksidantDozajPompaDebisiYogunluk = value; }
         }
@@ -264,7 +212,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
        el.TemizlikMaddeTipi == 0);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuAsitDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk);
+                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
             set { HamSuBeslemesiSirasindaDozajlanacakAsitMiktari = value; }
         }
@@ -275,7 +223,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
    el.TemizlikMaddeTipi == 2);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuOksidantDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk);
+                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
             set { HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari = value; }
         }
@@ -286,7 +234,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
     el.TemizlikMaddeTipi == 3);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuKoagulantDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk);
+                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
             set { HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari = value; }
         }
@@ -297,7 +245,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
                     el.TemizlikMaddeTipi == 2);
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
-                    TersYikamaSirasindaOksidantDozaji * 0.000001M) / (Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100);
+                    TersYikamaSirasindaOksidantDozaji * 0.000001M) / (Temizlikmaddesi.TicariKonsantrasyon / 100);
             }
             set { TersYikamaSirasindaBWDozajlanacakOksidatMiktari = value; }
         }
@@ -308,7 +256,7 @@ namespace TalleRio.Entities
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
               el.TemizlikMaddeTipi == 2);
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
-                   TersYikamaSirasindaOksidantDozaji * 0.000001M) / ((Temizlikmaddesi.TemizlikMaddesiBesinOrani / 100) * Temizlikmaddesi.Yogunluk);
+                   TersYikamaSirasindaOksidantDozaji * 0.000001M) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
             set { TersYikamaSirasindaBWDozajlanacakOksidatMiktariYogunluk = value; }
         }

@@ -1,15 +1,6 @@
-using TalleRio.DataAccess;
 using TalleRio.Entities;
-using TalleRio.GlobalServicesHelper.TalleRioServicesProxy;
-using TalleRio.Helper;
-using TalleRio.Process;
-using TalleRio.ReportCreator;
-using TalleRio.SystemCalculation;
-using TalleRio.SystemCalculation.DesignCalculation;
-using TalleRio.SystemCalculation.WSCalculation;
-using TalleRio.UltrafiltrationModuleCalculator;
-using TalleRio.UltraPureWaterCalculator;
 using Microsoft.Reporting.WinForms;
+using TalleRio.Components;
 using System;
 using System.Resources;
 using System.Windows.Forms;
@@ -24,13 +15,13 @@ namespace TalleRio
 
             proje = new Project();
 
-            proje.CompanyName = designerCompanyName;
-            proje.SubmittedBy = desginerName;
+            proje.SirketAd = designerCompanyName;
+            proje.RaporHazirlayan = desginerName;
             proje.LisansDurum = lisansDurum;
-            proje.ProjectName = resM.GetString("PT");
-            proje.Date = DateTime.Now;
+            proje.ProjeAd = resM.GetString("PT");
+            proje.ProjeTarihi = DateTime.Now;
 
-            txtProjeAd.Text = proje.Adi;
+            txtProjeAd.Text = proje.ProjeAd;
             txtTeklifNumarasi.Text = string.Empty;
             txtProjeYorum.Text = string.Empty;
 
@@ -41,15 +32,15 @@ namespace TalleRio
             DizaynAyarlariDigerComboBoxAyarla();
 
             cmbBeslemeSuyuTipi.SelectedIndex = proje.BeslemeSuyuTipi;
-            cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuAskidaKatiMaddemgl);
+            cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex = Tools.GetSelectedIndexBeslemeSuyuAskidaKatiMaddemgl(proje.BeslemeSuyuAskidaKatiMaddemgl);
             cmbBeslemeSuyuBulaniklikNTU.SelectedIndex = 1;
-            cmbBeslemeSuyuTOCmgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuTOCmgl);
+            cmbBeslemeSuyuTOCmgl.SelectedIndex = Tools.GetSelectedIndexBeslemeSuyuTOCmgl(proje.BeslemeSuyuTOCmgl);
             nmrBeslemeSuyuSerlikDegerimglCaCO3.Value = proje.BeslemeSuyuSerlikDegerimglCaCO3;
             nmrBeslemeSuyuBikarbonatDegeriHCO3mgl.Value = proje.BeslemeSuyuBikarbonatDegeriHCO3mgl;
             nmrDizaynSicaklikDegeriC.Value = proje.DizaynSicaklikDegeriC;
 
             nmrDebim3h.Value = proje.Debim3h;
-            cmbDebim3h.SelectedIndex = proje.DebiBirimi;
+            cmbDebim3h.SelectedIndex = proje.Debim3hTip;
             cmbModulTipi.SelectedIndex = 2;//Outside-In
 
             nmrUretimSuyuDebisim3h.Value = proje.UretimSuyuDebisim3h;
@@ -72,7 +63,7 @@ namespace TalleRio
             nmrHamSuKoagulantDozaji.Value = proje.HamSuKoagulantDozaji;
             nmrTersYikamaSirasindaOksidantDozaji.Value = proje.TersYikamaSirasindaOksidantDozaji;
 
-            cmbOnFiltreElekAraligi.SelectedIndex = Convert.ToInt32(proje.OnFiltreElekAraligi);
+            cmbOnFiltreElekAraligi.SelectedIndex = Tools.GetOnFiltreElekAraligiSelectedIndex(proje.OnFiltreElekAraligi);
             nmrOnFiltreCalısmaVerimi.Value = proje.OnFiltreCalısmaVerimi;
 
             cmbDeadEndCrossFlow.SelectedIndex = proje.DeadEndCrossFlow;
@@ -84,15 +75,17 @@ namespace TalleRio
 
             nmrSecilenUniteSayisi.Value = proje.SecilenUniteSayisi;
             nmrSecilenModulSayisiHerUniteIcin.Value = proje.SecilenModulSayisiHerUniteIcin;
-            nmrGerekliOlanUltrafiltrasyonModuluSayisi.Value = proje.GerekliOlanModulSayisi;
+            nmrGerekliOlanUltrafiltrasyonModuluSayisi.Value = proje.GerekliOlanUltrafiltrasyonModuluSayisi;
             lblOnerilenUniteSayisiValue.Text = proje.OnerilenUniteSayisi.ToString();
             nmrHesaplananModulSayisiHerUniteIcin.Value = proje.HesaplananModulSayisiHerUniteIcin;
             nmrToplamModulSayisi.Value = proje.ToplamModulSayisi;
+            nmrOtomatikVanalarinAcmaKapamaSuresi.Value = proje.OtomatikVanalarinAcmaKapamaSuresi;
+            nmrSantrifujPompalarinCalismayaBaslamaSuresi.Value = proje.SantrifujPompalarinCalismayaBaslamaSuresi;
 
             nmrKimyasalStokSuresigun.Value = proje.KimyasalStokSuresigun;
             nmrHavaileTersYikamaSuresisn.Value = proje.HavaileTersYikamaSuresisn;
             nmrDrenajSuresisn.Value = proje.DrenajSuresisn;
-            nmr1TersYikamaSuresisn.Value = proje.TersYikamaSuresisn;
+            nmr1TersYikamaSuresisn.Value = proje.BirinciTersYikamaSuresisn;
             nmr2TersYikamaSuresisn.Value = proje.IkinciTersYikamaSuresisn;
             nmrOnYikamaSuresisn.Value = proje.OnYikamaSuresisn;
 

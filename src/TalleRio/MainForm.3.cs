@@ -1,10 +1,7 @@
-using TalleRio.Algorithm;
 
 using TalleRio.Components;
 using TalleRio.Entities;
-using TalleRio.ProjeIslemleri;
 using TalleRio.Properties;
-using sunum.Reports;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,9 +29,9 @@ namespace TalleRio
             nmrBeslemeSuyuSerlikDegerimglCaCO3.Value = (decimal)proje.BeslemeSuyuSerlikDegerimglCaCO3;
             nmrBeslemeSuyuBikarbonatDegeriHCO3mgl.Value = (decimal)proje.BeslemeSuyuBikarbonatDegeriHCO3mgl;
             nmrDizaynSicaklikDegeriC.Value = (decimal)proje.DizaynSicaklikDegeriC;
-            cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuAskidaKatiMaddemgl);
-            cmbBeslemeSuyuBulaniklikNTU.Text = proje.BeslemeSuyuBulaniklikNTU.ToString(resM);
-            cmbBeslemeSuyuTOCmgl.SelectedIndex = Convert.ToInt32(proje.BeslemeSuyuTOCmgl);
+            cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex = Tools.GetSelectedIndexBeslemeSuyuAskidaKatiMaddemgl(proje.BeslemeSuyuAskidaKatiMaddemgl);
+            cmbBeslemeSuyuBulaniklikNTU.Text = Tools.GetSelectedIndexBeslemeSuyuBulaniklikNTU_V2(proje.BeslemeSuyuBulaniklikNTU, resM);
+            cmbBeslemeSuyuTOCmgl.SelectedIndex = Tools.GetSelectedIndexBeslemeSuyuTOCmgl(proje.BeslemeSuyuTOCmgl);
             cmbModulTipi.SelectedIndex = proje.ModulTipi;
             nmrUretimSuyuDebisim3h.Value = (decimal)proje.UretimSuyuDebisim3h;
             nmrGirisDebisim3h.Value = (decimal)proje.GirisDebisim3h;
@@ -46,29 +43,29 @@ namespace TalleRio
             nmrUretimSuyuBasincibar.Value = (decimal)proje.UretimSuyuBasincibar;
             nmrTersYikamaAraligidakika.Value = (decimal)proje.TersYikamaAraligidakika;
             nmrHavaileYikamaAraligidakika.Value = (decimal)proje.HavaileYikamaAraligidakika;
-            cmbHamSuAsitDozaji.SelectedIndex = (int)proje.HamSuAsitTipi;
-            cmbHamSuOksidantDozaji.SelectedIndex = (int)proje.HamSuOksidantTipi;
-            cmbHamSuKoagulantDozaji.SelectedIndex = (int)proje.HamSuKoagulantTipi;
-            cmbTersYikamaSirasindaOksidantDozaji.SelectedIndex = (int)proje.TersYikamaSirasindaOksidantTipi;
+            cmbHamSuAsitDozaji.SelectedIndex = proje.HamSuAsitDozajiVarYok;
+            cmbHamSuOksidantDozaji.SelectedIndex = proje.HamSuOksidantDozajiVarYok;
+            cmbHamSuKoagulantDozaji.SelectedIndex = proje.HamSuKoagulantDozajiVarYok;
+            cmbTersYikamaSirasindaOksidantDozaji.SelectedIndex = proje.TersYikamaSirasindaOksidantDozajiVarYok;
             nmrHamSuAsitDozaji.Value = (decimal)proje.HamSuAsitDozaji;
             nmrHamSuOksidantDozaji.Value = (decimal)proje.HamSuOksidantDozaji;
             nmrHamSuKoagulantDozaji.Value = (decimal)proje.HamSuKoagulantDozaji;
             nmrTersYikamaSirasindaOksidantDozaji.Value = (decimal)proje.TersYikamaSirasindaOksidantDozaji;
-            cmbOnFiltreElekAraligi.SelectedIndex = Convert.ToInt32(proje.OnFilterElekAralikmm);
+            cmbOnFiltreElekAraligi.SelectedIndex = Tools.GetOnFiltreElekAraligiSelectedIndex(proje.OnFiltreElekAraligi);
             nmrOnFiltreCalısmaVerimi.Value = (decimal)proje.OnFiltreCalısmaVerimi;
             nmrDebim3h.Value = (decimal)proje.Debim3h;
-            cmbDebim3h.SelectedIndex = (int)proje.DBirim;
+            cmbDebim3h.SelectedIndex = proje.Debim3hTip;
             cmbDeadEndCrossFlow.SelectedIndex = proje.DeadEndCrossFlow;
-            nmrCrossFlowPercent.Value = (decimal)proje.CrossFlowPercent;
+            nmrCrossFlowPercent.Value = proje.CrossYuzde;
             nmrSecilenUniteSayisi.Value = (decimal)proje.SecilenUniteSayisi;
             nmrSecilenModulSayisiHerUniteIcin.Value = (decimal)proje.SecilenModulSayisiHerUniteIcin;
             nmrOtomatikVanalarinAcmaKapamaSuresi.Value = (decimal)proje.OtomatikVanalarinAcmaKapamaSuresi;
             nmrSantrifujPompalarinCalismayaBaslamaSuresi.Value = (decimal)proje.SantrifujPompalarinCalismayaBaslamaSuresi;
-            if (proje.TesisCalismaSuresi == 0)
+            if (proje.MaliyetHesabiGoster == 0)
                 chkbxMaliyetHesabiGoster.Checked = false;
             else
                 chkbxMaliyetHesabiGoster.Checked = true;
-            if (proje.NetGrossAkiHesaplaSw == 0)
+            if (proje.NetGrossAkiGoster == 0)
                 chkbxNetveGrossAkiGoster.Checked = false;
             else
                 chkbxNetveGrossAkiGoster.Checked = true;
@@ -77,9 +74,9 @@ namespace TalleRio
             GridDilAyarla();
             nmrKimyasalStokSuresigun.Value = (decimal)proje.KimyasalStokSuresigun;
             nmrHavaileTersYikamaSuresisn.Value = (decimal)proje.HavaileTersYikamaSuresisn;
-            nmrDrenajSuresisn.Value = (decimal)proje.DrenajSuresisn1;
-            nmr1TersYikamaSuresisn.Value = (decimal)proje.TersYikamaSuresisn1;
-            nmr2TersYikamaSuresisn.Value = (decimal)proje.TersYikamaSuresisn2;
+            nmrDrenajSuresisn.Value = proje.DrenajSuresisn;
+            nmr1TersYikamaSuresisn.Value = proje.BirinciTersYikamaSuresisn;
+            nmr2TersYikamaSuresisn.Value = proje.IkinciTersYikamaSuresisn;
             nmrOnYikamaSuresisn.Value = (decimal)proje.OnYikamaSuresisn;
             nmrAlkaliYikamaSikligisaat.Value = (decimal)proje.AlkaliYikamaSikligisaat;
             nmrAsidikYikamaSikligisaat.Value = (decimal)proje.AsidikYikamaSikligisaat;
@@ -89,13 +86,13 @@ namespace TalleRio
             nmrYikamaSikligigun.Value = (decimal)proje.YikamaSikligigun;
             nmrYikamaSuresidakika.Value = (decimal)proje.YikamaSuresidakika;
             DizaynAyarlariDigerComboBoxAyarla();
-            cmbTesisdekullanilacakAsitTipi.SelectedIndex = cmbTesisdekullanilacakAsitTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakAsitTipi.SelectedValue));
-            nmrTesisdekullanilacakAsitTipiDozaj.Value = (decimal)proje.TesisdekullanilacakAsitTipiDozaji;
-            cmbTesisdekullanilacakAlkaliTipi.SelectedIndex = cmbTesisdekullanilacakAlkaliTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakAlkaliTipi.SelectedValue));
+            cmbTesisdekullanilacakAsitTipi.SelectedIndex = cmbTesisdekullanilacakAsitTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.Id == proje.TesisdekullanilacakAsitTipi));
+            nmrTesisdekullanilacakAsitTipiDozaj.Value = proje.TesisdekullanilacakAsitTipiDozaj;
+            cmbTesisdekullanilacakAlkaliTipi.SelectedIndex = cmbTesisdekullanilacakAlkaliTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.Id == proje.TesisdekullanilacakAlkaliTipi));
             nmrTesisdekullanilacakAlkaliTipiDozaj.Value = (decimal)proje.TesisdekullanilacakAlkaliTipiDozaj;
-            cmbTesisdekullanilacakOksidantTipi.SelectedIndex = cmbTesisdekullanilacakOksidantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakOksidantTipi.SelectedValue));
+            cmbTesisdekullanilacakOksidantTipi.SelectedIndex = cmbTesisdekullanilacakOksidantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.Id == proje.TesisdekullanilacakOksidantTipi));
             nmrTesisdekullanilacakOksidantTipiDozaj.Value = (decimal)proje.TesisdekullanilacakOksidantTipiDozaj;
-            cmbTesisdekullanilacakKoagulantTipi.SelectedIndex = cmbTesisdekullanilacakKoagulantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.KimyasalMaddeKimliqi == (int)cmbTesisdekullanilacakKoagulantTipi.SelectedValue));
+            cmbTesisdekullanilacakKoagulantTipi.SelectedIndex = cmbTesisdekullanilacakKoagulantTipi.Items.IndexOf(proje.KimyasalMaddeListe.Find(p => p.Id == proje.TesisdekullanilacakKoagulantTipi));
             TesisteKullanilacakKimyasalSIGuncelle();
             nmrSecilenModulSayisiHerUniteIcin.Value = (decimal)proje.SecilenModulSayisiHerUniteIcin;
             nmrGerekliOlanUltrafiltrasyonModuluSayisi.Value = (decimal)proje.GerekliOlanUltrafiltrasyonModuluSayisi;
@@ -118,7 +115,7 @@ projeyiKaydetToolStripMenuItemFnct()
             string sometext;
 
             saveFileDialog1.FileName = (String.IsNullOrEmpty(outerFilePath) ? string.Empty : outerFilePath);
-            saveFileDialog1.Filter = resM.GetString("lbldemo_mud8c") + (char)0 + resM.GetString("lbldemo_mud8c_Ext");
+            saveFileDialog1.Filter = resM.GetString("lbldemo_mud8c") + "|" + resM.GetString("lbldemo_mud8c_Ext");
             saveFileDialog1.DefaultExt = "ads";
             saveFileDialog1.AddExtension = true;
             sometext = (String)Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Bratavia");
@@ -150,7 +147,7 @@ projeyiKaydetToolStripMenuItemFnct()
                 ProjeGuncelle();
                 ProjectFile pj = GetProjectFileFromProject();
 
-                Encryption.SerializeAndEncrypt<ProjectFile>(saveFileDialog1.FileName, pj, des);
+                Tools.EncryptAndSerializeProject(saveFileDialog1.FileName, pj, des);
             }
             catch
             {
@@ -173,7 +170,7 @@ projeyiKaydetToolStripMenuItemFnct()
             {
                 DataGridViewRow row = dgKimyasalListe.SelectedRows[c];
                 KimyasalMadde kimyasal = proje.KimyasalMaddeListe.Find(p => p == (KimyasalMadde)row.DataBoundItem);
-                if (kimyasal.KimyasalMaddeKimliqi > 6)
+                if (kimyasal.Id > 6)
                     proje.KimyasalMaddeListe.Remove(kimyasal);
             }
             dgKimyasalListe.DataSource = null;

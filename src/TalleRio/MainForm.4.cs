@@ -37,7 +37,7 @@ namespace TalleRio
             {
                 if (DialogResult.OK == settings.ShowDialog())
                 {
-                    if (DialogResult.Cancel == settings.ShowDialog())
+                    if (DialogResult.Cancel == settings.DialogResult)
                     {
                     }
                 }
@@ -143,9 +143,15 @@ namespace TalleRio
         }
 
 
+        private bool debiAyarlaniyor;
+
         private void nmrGirisDebisim3h_ValueChanged(object sender, EventArgs e)
         {
+            if (debiAyarlaniyor)
+                return;
+            debiAyarlaniyor = true;
             nmrUretimSuyuDebisim3h.Value = nmrGirisDebisim3h.Value * 0.9500026m;
+            debiAyarlaniyor = false;
         }
 
 
@@ -217,15 +223,6 @@ namespace TalleRio
         }
 
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-
-            base.Dispose(disposing);
-        }
     }
 
 }

@@ -56,7 +56,7 @@ namespace TalleRio
             {
                 if (myOperations.ShowDialog() != DialogResult.OK)
                 {
-                    if (myOperations.ShowDialog() != DialogResult.Cancel)
+                    if (myOperations.DialogResult != DialogResult.Cancel)
                     {
                         return;
                     }
@@ -66,7 +66,6 @@ namespace TalleRio
                 //Varolan Grid listesini guncelle
                 DataGridHelper.LoadItems(dgKimyasalListe, proje.KimyasalMaddeListe);
 
-                myOperations.ShowDialog();
                 DizaynAyarlariDigerComboBoxAyarla();
                 GridDilAyarla();
             }
@@ -85,12 +84,11 @@ namespace TalleRio
             {
                 if (myHelp.ShowDialog() != DialogResult.OK)
                 {
-                    if (myHelp.ShowDialog() != DialogResult.Cancel)
+                    if (myHelp.DialogResult != DialogResult.Cancel)
                     {
                         return;
                     }
                 }
-                myHelp.ShowDialog();
             }
             finally
             {
@@ -120,142 +118,139 @@ namespace TalleRio
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetProjectFromProjectFile(ProjectFile projectFile)
         {
-            proje.DesignerCompanyName = designerCompanyName;
-            proje.DesignerName = desginerName;
-            proje.mName = projectFile.mName;
-            proje.Date = projectFile.Date;
-            proje.DeSilitionReverseOsmosisDebisi_TDS = projectFile.DeSilitionReverseOsmosisDebisi_TDS;
-            proje.IronRemovalProses_FeDoseMiktari = projectFile.IronRemovalProses_FeDoseMiktari;
-            proje.IronRemovalProses_MnDoseMiktari = projectFile.IronRemovalProses_MnDoseMiktari;
-            proje.IronRemovalProses_pH = projectFile.IronRemovalProses_pH;
-            proje.SlurryDewateringFilterPressDentifikasyonMiktari = projectFile.SlurryDewateringFilterPressDentifikasyonMiktari;
-            proje.KimyasalAnyonikPolimerAdi = projectFile.KimyasalAnyonikPolimerAdi;
-            proje.KimyasalAsitAboveAciD = projectFile.KimyasalAsitAboveAciD;
-            proje.KimyasalAsitDoz = projectFile.KimyasalAsitDoz;
-            proje.KimyasalAsitManuelDozajAyari = projectFile.KimyasalAsitManuelDozajAyari;
-            proje.KimyasalAsitMantarViskozite = projectFile.KimyasalAsitMantarViskozite;
-            proje.KimyasalAyrisimCatalystDoz = projectFile.KimyasalAyrisimCatalystDoz;
-            proje.KimyasalAyrisimManuelDozajAyari = projectFile.KimyasalAyrisimManuelDozajAyari;
-            proje.KimyasalAyrisimPhMetreAyari = projectFile.KimyasalAyrisimPhMetreAyari;
-            proje.KimyasalCatalystBelow10mgL = projectFile.KimyasalCatalystBelow10mgL;
-            proje.KimyasalCatalystBelow30mgL = projectFile.KimyasalCatalystBelow30mgL;
-            proje.KimyasalCatalystBelow20mgL = projectFile.KimyasalCatalystBelow20mgL;
-            proje.KimyasalCoagulantAyriMiktarVerilecek = projectFile.KimyasalCoagulantAyriMiktarVerilecek;
-            proje.KimyasalCoagulantExtremeDustyDoz = projectFile.KimyasalCoagulantExtremeDustyDoz;
-            proje.KimyasalCoagulantHighColoretInput = projectFile.KimyasalCoagulantHighColoretInput;
-            proje.KimyasalNormalCatalystDoz = projectFile.KimyasalNormalCatalystDoz;
-            proje.KimyasalTesisdekullanilacakAlkaliTipi = projectFile.KimyasalTesisdekullanilacakAlkaliTipi;
-            proje.KimyasalTesisdekullanilacakAsitTipi = projectFile.KimyasalTesisdekullanilacakAsitTipi;
-            proje.KimyasalTesisdekullanilacakKoagulantTipi = projectFile.KimyasalTesisdekullanilacakKoagulantTipi;
-            proje.KimyasalTesisdekullanilacakOksidantTipi = projectFile.KimyasalTesisdekullanilacakOksidantTipi;
-            proje.KimyasalWessOzoneCatalystSuggestion = projectFile.KimyasalWessOzoneCatalystSuggestion;
-            proje.OzonAktifKarbonDegerEndustriyel = projectFile.OzonAktifKarbonDegerEndustriyel;
-            proje.OzonAktifKarbonDegerResidentialAltYapi = projectFile.OzonAktifKarbonDegerResidentialAltYapi;
-            proje.OzonAktifKarbonDegerResidentialOtel = projectFile.OzonAktifKarbonDegerResidentialOtel;
-            proje.PhValues_Alum = projectFile.PhValues_Alum;
-            proje.PhValues_CatalystAyriking_TgA = projectFile.PhValues_CatalystAyriking_TgA;
-            proje.PhValues_CatalystAyriking_TgB = projectFile.PhValues_CatalystAyriking_TgB;
-            proje.PhValues_CatalystAyriking_TgC = projectFile.PhValues_CatalystAyriking_TgC;
-            proje.PhValues_CatalystAyriking_TgD = projectFile.PhValues_CatalystAyriking_TgD;
-            proje.PhValues_CatalystFenton = projectFile.PhValues_CatalystFenton;
-            proje.PhValues_CatalystRapidO2 = projectFile.PhValues_CatalystRapidO2;
-            proje.PhValues_CatalystWessO3 = projectFile.PhValues_CatalystWessO3;
-            proje.SuUretimFirmasi = projectFile.SuUretimFirmasi;
-            proje.Su_TKsonDeger_Alkalinite = projectFile.Su_TKsonDeger_Alkalinite;
-            proje.Su_TSonDeger_AggresiveCO2 = projectFile.Su_TSonDeger_AggresiveCO2;
-            proje.Su_TSonDeger_DesilitionReverseOsmosisSusuTDSSon = projectFile.Su_TSonDeger_DesilitionReverseOsmosisSusuTDSSon;
-            proje.Su_TSonDeger_FeSon = projectFile.Su_TSonDeger_FeSon;
-            proje.Su_TSonDeger_TemperatureSon = projectFile.Su_TSonDeger_TemperatureSon;
-            proje.Su_TSonDeger_TOC = projectFile.Su_TSonDeger_TOC;
-            proje.Su_TSonDeger_TurbiditySon = projectFile.Su_TSonDeger_TurbiditySon;
-            proje.Su_TSonuc_Bratavia_Asitlik = projectFile.Su_TSonuc_Bratavia_Asitlik;
-            proje.Su_TSonuc_Bratavia_pHSon = projectFile.Su_TSonuc_Bratavia_pHSon;
-            proje.Su_TSonuc_FreeChlorineSon = projectFile.Su_TSonuc_FreeChlorineSon;
-            proje.Su_TSonuc_TCaLSon = projectFile.Su_TSonuc_TCaLSon;
-            proje.Su_TSonuc_TDS = projectFile.Su_TSonuc_TDS;
-            proje.Su_TSonuc_TKs = projectFile.Su_TSonuc_TKs;
-            proje.Su_TSonuc_TMgL = projectFile.Su_TSonuc_TMgL;
-            proje.Su_TSonuc_TSertlik = projectFile.Su_TSonuc_TSertlik;
+            proje.SirketAd = designerCompanyName;
+            proje.RaporHazirlayan = desginerName;
+            proje.ProjeAd = projectFile.ProjeAd;
+            proje.ProjeTarihi = projectFile.ProjeTarihi;
+            proje.BeslemeSuyuTipi = projectFile.BeslemeSuyuTipi;
+            proje.BeslemeSuyuBulaniklikNTU = projectFile.BeslemeSuyuBulaniklikNTU;
+            proje.BeslemeSuyuAskidaKatiMaddemgl = projectFile.BeslemeSuyuAskidaKatiMaddemgl;
+            proje.BeslemeSuyuTOCmgl = projectFile.BeslemeSuyuTOCmgl;
+            proje.BeslemeSuyuSerlikDegerimglCaCO3 = projectFile.BeslemeSuyuSerlikDegerimglCaCO3;
+            proje.BeslemeSuyuBikarbonatDegeriHCO3mgl = projectFile.BeslemeSuyuBikarbonatDegeriHCO3mgl;
+            proje.DizaynSicaklikDegeriC = projectFile.DizaynSicaklikDegeriC;
+            ProjectFileReader.SetModulTipi(proje, ProjectFileReader.GetModulTipi(projectFile));
+            ProjectFileReader.SetUretimSuyuDebisim3h(proje, ProjectFileReader.GetUretimSuyuDebisim3h(projectFile));
+            ProjectFileReader.SetGirisDebisim3h(proje, ProjectFileReader.GetGirisDebisim3h(projectFile));
+            ProjectFileReader.SetDebim3h(proje, ProjectFileReader.GetDebim3h(projectFile));
+            ProjectFileReader.SetDebim3hTip(proje, ProjectFileReader.GetDebim3hTip(projectFile));
+            ProjectFileReader.SetFiltrasyonAkiDegerilm2h(proje, ProjectFileReader.GetFiltrasyonAkiDegerilm2h(projectFile));
+            ProjectFileReader.SetTersYikamaAkiDegerilm2h(proje, ProjectFileReader.GetTersYikamaAkiDegerilm2h(projectFile));
+            ProjectFileReader.SetTersYikamaHavaDebisiNm3h(proje, ProjectFileReader.GetTersYikamaHavaDebisiNm3h(projectFile));
+            ProjectFileReader.SetOnYikamaDebisim3hadetmodul(proje, ProjectFileReader.GetOnYikamaDebisim3hadetmodul(projectFile));
+            ProjectFileReader.SetKimyasalTersYikamaAkiDegerilm2h(proje, ProjectFileReader.GetKimyasalTersYikamaAkiDegerilm2h(projectFile));
+            ProjectFileReader.SetUretimSuyuBasincibar(proje, ProjectFileReader.GetUretimSuyuBasincibar(projectFile));
+            ProjectFileReader.SetTersYikamaAraligidakika(proje, ProjectFileReader.GetTersYikamaAraligidakika(projectFile));
+            ProjectFileReader.SetHavaileYikamaAraligidakika(proje, ProjectFileReader.GetHavaileYikamaAraligidakika(projectFile));
+            ProjectFileReader.SetHamSuAsitDozajiVarYok(proje, ProjectFileReader.GetHamSuAsitDozajiVarYok(projectFile));
+            ProjectFileReader.SetHamSuOksidantDozajiVarYok(proje, ProjectFileReader.GetHamSuOksidantDozajiVarYok(projectFile));
+            ProjectFileReader.SetHamSuKoagulantDozajiVarYok(proje, ProjectFileReader.GetHamSuKoagulantDozajiVarYok(projectFile));
+            ProjectFileReader.SetTersYikamaSirasindaOksidantDozajiVarYok(proje, ProjectFileReader.GetTersYikamaSirasindaOksidantDozajiVarYok(projectFile));
+            ProjectFileReader.SetHamSuAsitDozaji(proje, ProjectFileReader.GetHamSuAsitDozaji(projectFile));
+            ProjectFileReader.SetHamSuOksidantDozaji(proje, ProjectFileReader.GetHamSuOksidantDozaji(projectFile));
+            ProjectFileReader.SetHamSuKoagulantDozaji(proje, ProjectFileReader.GetHamSuKoagulantDozaji(projectFile));
+            ProjectFileReader.SetTersYikamaSirasindaOksidantDozaji(proje, ProjectFileReader.GetTersYikamaSirasindaOksidantDozaji(projectFile));
+            ProjectFileReader.SetOnFiltreElekAraligi(proje, ProjectFileReader.GetOnFiltreElekAraligi(projectFile));
+            ProjectFileReader.SetOnFiltreCalismaVerimi(proje, ProjectFileReader.GetOnFiltreCalismaVerimi(projectFile));
+            ProjectFileReader.SetDeadEndCrossFlow(proje, ProjectFileReader.GetDeadEndCrossFlow(projectFile));
+            ProjectFileReader.SetCrossYuzde(proje, ProjectFileReader.GetCrossYuzde(projectFile));
+            ProjectFileReader.SetSecilenUniteSayisi(proje, ProjectFileReader.GetSecilenUniteSayisi(projectFile));
+            ProjectFileReader.SetSecilenModulSayisiHerUniteIcin(proje, ProjectFileReader.GetSecilenModulSayisiHerUniteIcin(projectFile));
+            ProjectFileReader.SetOtomatikVanalarinAcmaKapamaSuresi(proje, ProjectFileReader.GetOtomatikVanalarinAcmaKapamaSuresi(projectFile));
+            ProjectFileReader.SetSantrifujPompalarinCalismayaBaslamaSuresi(proje, ProjectFileReader.GetSantrifujPompalarinCalismayaBaslamaSuresi(projectFile));
+            ProjectFileReader.SetMaliyetHesabiGoster(proje, ProjectFileReader.GetMaliyetHesabiGoster(projectFile));
+            ProjectFileReader.SetNetGrossAkiGoster(proje, ProjectFileReader.GetNetGrossAkiGoster(projectFile));
+            ProjectFileReader.SetKimyasalStokSuresigun(proje, ProjectFileReader.GetKimyasalStokSuresigun(projectFile));
+            ProjectFileReader.SetHavaileTersYikamaSuresisn(proje, ProjectFileReader.GetHavaileTersYikamaSuresisn(projectFile));
+            ProjectFileReader.SetDrenajSuresisn(proje, ProjectFileReader.GetDrenajSuresisn(projectFile));
+            ProjectFileReader.SetBirinciTersYikamaSuresisn(proje, ProjectFileReader.GetBirinciTersYikamaSuresisn(projectFile));
+            ProjectFileReader.SetIkinciTersYikamaSuresisn(proje, ProjectFileReader.GetIkinciTersYikamaSuresisn(projectFile));
+            ProjectFileReader.SetOnYikamaSuresisn(proje, ProjectFileReader.GetOnYikamaSuresisn(projectFile));
+            ProjectFileReader.SetAlkaliYikamaSikligisaat(proje, ProjectFileReader.GetAlkaliYikamaSikligisaat(projectFile));
+            ProjectFileReader.SetAsidikYikamaSikligisaat(proje, ProjectFileReader.GetAsidikYikamaSikligisaat(projectFile));
+            ProjectFileReader.SetKimyasalIcindeBeklemeSuresidakika(proje, ProjectFileReader.GetKimyasalIcindeBeklemeSuresidakika(projectFile));
+            ProjectFileReader.SetYikamaKapasitesim3hmodul(proje, ProjectFileReader.GetYikamaKapasitesim3hmodul(projectFile));
+            ProjectFileReader.SetYikamaSikligigun(proje, ProjectFileReader.GetYikamaSikligigun(projectFile));
+            ProjectFileReader.SetYikamaSuresidakika(proje, ProjectFileReader.GetYikamaSuresidakika(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakAsitTipi(proje, ProjectFileReader.GetTesisdekullanilacakAsitTipi(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakAsitTipiDozaj(proje, ProjectFileReader.GetTesisdekullanilacakAsitTipiDozaj(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakAlkaliTipi(proje, ProjectFileReader.GetTesisdekullanilacakAlkaliTipi(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakAlkaliTipiDozaj(proje, ProjectFileReader.GetTesisdekullanilacakAlkaliTipiDozaj(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakOksidantTipi(proje, ProjectFileReader.GetTesisdekullanilacakOksidantTipi(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakOksidantTipiDozaj(proje, ProjectFileReader.GetTesisdekullanilacakOksidantTipiDozaj(projectFile));
+            ProjectFileReader.SetTesisdekullanilacakKoagulantTipi(proje, ProjectFileReader.GetTesisdekullanilacakKoagulantTipi(projectFile));
             proje.KimyasalMaddeListe = projectFile.KimyasalMaddeListe;
-            proje.TasarimDebisiLPS = projectFile.TasarimDebisiLPS;
-            proje.TasariumTDSLmg = projectFile.TasariumTDSLmg;
             proje.TeklifNumarasi = projectFile.TeklifNumarasi;
-            proje.TesisKapasitesiLsec = projectFile.TesisKapasitesiLsec;
-            proje.TesisKapasitesiM3gün = projectFile.TesisKapasitesiM3gün;
-            proje.TesisQPeak = projectFile.TesisQPeak;
-            proje.Yorum = projectFile.Yorum;
-            proje.lisansDurum = lisansDurum;
+            proje.ProjeYorum = projectFile.ProjeYorum;
+            proje.LisansDurum = lisansDurum;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private ProjectFile GetProjectFileFromProject()
         {
             var createdObject = new ProjectFile();
-            createdObject.mName = txtProjeAd.Text.Trim();
-            createdObject.Date = new DateTime(Convert.ToInt32(cmbYil.SelectedItem), Convert.ToInt32(cmbAy.SelectedItem), Convert.ToInt32(cmbGun.SelectedItem));
-            createdObject.Yorum = txtProjeYorum.Text;
-            createdObject.TeklifNumarasi = txtTeklifNumarasi.Text;
-
-            createdObject.SuUretimFirmasi = proje.SuUretimFirmasi;
-            createdObject.TesisKapasitesiLsec = proje.TesisKapasitesiLsec;
-            createdObject.TesisKapasitesiM3gün = proje.TesisKapasitesiM3gün;
-            createdObject.TasariumTDSLmg = proje.TasariumTDSLmg;
-            createdObject.TasarimDebisiLPS = proje.TasarimDebisiLPS;
-            createdObject.TesisQPeak = proje.TesisQPeak;
-
-            createdObject.IronRemovalProses_MnDoseMiktari = proje.IronRemovalProses_MnDoseMiktari;
-            createdObject.IronRemovalProses_FeDoseMiktari = proje.IronRemovalProses_FeDoseMiktari;
-            createdObject.IronRemovalProses_pH = proje.IronRemovalProses_pH;
-            createdObject.SlurryDewateringFilterPressDentifikasyonMiktari = proje.SlurryDewateringFilterPressDentifikasyonMiktari;
-            createdObject.DeSilitionReverseOsmosisDebisi_TDS = proje.DeSilitionReverseOsmosisDebisi_TDS;
-            createdObject.Su_TSonuc_TDS = proje.Su_TSonuc_TDS;
-            createdObject.Su_TSonuc_TSertlik = proje.Su_TSonuc_TSertlik;
-            createdObject.Su_TSonuc_TCaLSon = proje.Su_TSonuc_TCaLSon;
-            createdObject.Su_TSonuc_TMgL = proje.Su_TSonuc_TMgL;
-            createdObject.Su_TSonuc_TKs = proje.Su_TSonuc_TKs;
-            createdObject.Su_TSonuc_Bratavia_Asitlik = proje.Su_TSonuc_Bratavia_Asitlik;
-            createdObject.Su_TSonuc_Bratavia_pHSon = proje.Su_TSonuc_Bratavia_pHSon;
-            createdObject.Su_TSonuc_FreeChlorineSon = proje.Su_TSonuc_FreeChlorineSon;
-            createdObject.Su_TSonDeger_TurbiditySon = proje.Su_TSonDeger_TurbiditySon;
-            createdObject.Su_TSonDeger_DesilitionReverseOsmosisSusuTDSSon = proje.Su_TSonDeger_DesilitionReverseOsmosisSusuTDSSon;
-            createdObject.Su_TSonDeger_AggresiveCO2 = proje.Su_TSonDeger_AggresiveCO2;
-            createdObject.Su_TSonDeger_TemperatureSon = proje.Su_TSonDeger_TemperatureSon;
-            createdObject.Su_TSonDeger_TOC = proje.Su_TSonDeger_TOC;
-            createdObject.Su_TSonDeger_FeSon = proje.Su_TSonDeger_FeSon;
-            createdObject.Su_TKsonDeger_Alkalinite = proje.Su_TKsonDeger_Alkalinite;
-            createdObject.PhValues_Alum = proje.PhValues_Alum;
-            createdObject.PhValues_CatalystAyriking_TgA = proje.PhValues_CatalystAyriking_TgA;
-            createdObject.PhValues_CatalystWessO3 = proje.PhValues_CatalystWessO3;
-            createdObject.PhValues_CatalystAyriking_TgB = proje.PhValues_CatalystAyriking_TgB;
-            createdObject.PhValues_CatalystFenton = proje.PhValues_CatalystFenton;
-            createdObject.PhValues_CatalystRapidO2 = proje.PhValues_CatalystRapidO2;
-            createdObject.PhValues_CatalystAyriking_TgC = proje.PhValues_CatalystAyriking_TgC;
-            createdObject.PhValues_CatalystAyriking_TgD = proje.PhValues_CatalystAyriking_TgD;
+            ProjectFileReader.SetProjeAd(createdObject, ProjectFileReader.TrimText(txtProjeAd.Text));
+            SetProjeTarihi(createdObject, new DateTime(Convert.ToInt32(cmbYil.SelectedItem), Convert.ToInt32(cmbAy.SelectedItem), Convert.ToInt32(cmbGun.SelectedItem)));
+            SetProjeYorum(createdObject, txtProjeYorum.Text);
+            SetTeklifNumarasi(createdObject, txtTeklifNumarasi.Text);
+            SetBeslemeSuyuTipi(createdObject, GetBeslemeSuyuTipi(proje));
+            SetBeslemeSuyuBulaniklikNTU(createdObject, GetBeslemeSuyuBulaniklikNTU(proje));
+            SetBeslemeSuyuAskidaKatiMaddemgl(createdObject, GetBeslemeSuyuAskidaKatiMaddemgl(proje));
+            SetBeslemeSuyuTOCmgl(createdObject, GetBeslemeSuyuTOCmgl(proje));
+            SetBeslemeSuyuSerlikDegerimglCaCO3(createdObject, GetBeslemeSuyuSerlikDegerimglCaCO3(proje));
+            SetBeslemeSuyuBikarbonatDegeriHCO3mgl(createdObject, GetBeslemeSuyuBikarbonatDegeriHCO3mgl(proje));
+            SetDizaynSicaklikDegeriC(createdObject, GetDizaynSicaklikDegeriC(proje));
+            SetModulTipi(createdObject, GetModulTipi(proje));
+            SetUretimSuyuDebisim3h(createdObject, GetUretimSuyuDebisim3h(proje));
+            SetGirisDebisim3h(createdObject, GetGirisDebisim3h(proje));
+            SetDebim3h(createdObject, GetDebim3h(proje));
+            SetDebim3hTip(createdObject, GetDebim3hTip(proje));
+            SetFiltrasyonAkiDegerilm2h(createdObject, GetFiltrasyonAkiDegerilm2h(proje));
+            SetTersYikamaAkiDegerilm2h(createdObject, GetTersYikamaAkiDegerilm2h(proje));
+            SetTersYikamaHavaDebisiNm3h(createdObject, GetTersYikamaHavaDebisiNm3h(proje));
+            SetOnYikamaDebisim3hadetmodul(createdObject, GetOnYikamaDebisim3hadetmodul(proje));
+            SetKimyasalTersYikamaAkiDegerilm2h(createdObject, GetKimyasalTersYikamaAkiDegerilm2h(proje));
+            SetUretimSuyuBasincibar(createdObject, GetUretimSuyuBasincibar(proje));
+            SetTersYikamaAraligidakika(createdObject, GetTersYikamaAraligidakika(proje));
+            SetHavaileYikamaAraligidakika(createdObject, GetHavaileYikamaAraligidakika(proje));
+            SetHamSuAsitDozajiVarYok(createdObject, GetHamSuAsitDozajiVarYok(proje));
+            SetHamSuOksidantDozajiVarYok(createdObject, GetHamSuOksidantDozajiVarYok(proje));
+            SetHamSuKoagulantDozajiVarYok(createdObject, GetHamSuKoagulantDozajiVarYok(proje));
+            SetTersYikamaSirasindaOksidantDozajiVarYok(createdObject, GetTersYikamaSirasindaOksidantDozajiVarYok(proje));
+            SetHamSuAsitDozaji(createdObject, GetHamSuAsitDozaji(proje));
+            SetHamSuOksidantDozaji(createdObject, GetHamSuOksidantDozaji(proje));
+            SetHamSuKoagulantDozaji(createdObject, GetHamSuKoagulantDozaji(proje));
+            SetTersYikamaSirasindaOksidantDozaji(createdObject, GetTersYikamaSirasindaOksidantDozaji(proje));
+            SetOnFiltreElekAraligi(createdObject, GetOnFiltreElekAraligi(proje));
+            SetOnFiltreCalismaVerimi(createdObject, GetOnFiltreCalismaVerimi(proje));
+            SetDeadEndCrossFlow(createdObject, GetDeadEndCrossFlow(proje));
+            SetCrossYuzde(createdObject, GetCrossYuzde(proje));
+            SetSecilenUniteSayisi(createdObject, GetSecilenUniteSayisi(proje));
+            SetSecilenModulSayisiHerUniteIcin(createdObject, GetSecilenModulSayisiHerUniteIcin(proje));
+            SetOtomatikVanalarinAcmaKapamaSuresi(createdObject, GetOtomatikVanalarinAcmaKapamaSuresi(proje));
+            SetSantrifujPompalarinCalismayaBaslamaSuresi(createdObject, GetSantrifujPompalarinCalismayaBaslamaSuresi(proje));
+            SetMaliyetHesabiGoster(createdObject, GetMaliyetHesabiGoster(proje));
+            SetNetGrossAkiGoster(createdObject, GetNetGrossAkiGoster(proje));
+            SetKimyasalStokSuresigun(createdObject, GetKimyasalStokSuresigun(proje));
+            SetHavaileTersYikamaSuresisn(createdObject, GetHavaileTersYikamaSuresisn(proje));
+            SetDrenajSuresisn(createdObject, GetDrenajSuresisn(proje));
+            SetBirinciTersYikamaSuresisn(createdObject, GetBirinciTersYikamaSuresisn(proje));
+            SetIkinciTersYikamaSuresisn(createdObject, GetIkinciTersYikamaSuresisn(proje));
+            SetOnYikamaSuresisn(createdObject, GetOnYikamaSuresisn(proje));
+            SetAlkaliYikamaSikligisaat(createdObject, GetAlkaliYikamaSikligisaat(proje));
+            SetAsidikYikamaSikligisaat(createdObject, GetAsidikYikamaSikligisaat(proje));
+            SetKimyasalIcindeBeklemeSuresidakika(createdObject, GetKimyasalIcindeBeklemeSuresidakika(proje));
+            SetYikamaKapasitesim3hmodul(createdObject, GetYikamaKapasitesim3hmodul(proje));
+            SetYikamaSikligigun(createdObject, GetYikamaSikligigun(proje));
+            SetProjectFileYikamaSuresidakika(createdObject, GetYikamaSuresidakika(proje));
+            SetProjectFileAsitTipi(createdObject, GetProjectAsitTipi(proje));
+            SetProjectFileAsitTipiDozaj(createdObject, GetProjectAsitTipiDozaj(proje));
+            SetProjectFileAlkaliTipi(createdObject, GetProjectAlkaliTipi(proje));
+            SetProjectFileAlkaliTipiDozaj(createdObject, GetProjectAlkaliTipiDozaj(proje));
+            SetProjectFileOksidantTipi(createdObject, GetProjectOksidantTipi(proje));
+            SetProjectFileOksidantTipiDozaj(createdObject, GetProjectOksidantTipiDozaj(proje));
+            SetProjectFileKoagulantTipi(createdObject, GetProjectKoagulantTipi(proje));
             createdObject.KimyasalMaddeListe = proje.KimyasalMaddeListe;
-
-            createdObject.KimyasalTesisdekullanilacakKoagulantTipi = proje.KimyasalTesisdekullanilacakKoagulantTipi;
-            createdObject.KimyasalCoagulantHighColoretInput = proje.KimyasalCoagulantHighColoretInput;
-            createdObject.KimyasalCoagulantExtremeDustyDoz = proje.KimyasalCoagulantExtremeDustyDoz;
-            createdObject.KimyasalCoagulantAyriMiktarVerilecek = proje.KimyasalCoagulantAyriMiktarVerilecek;
-            createdObject.KimyasalAnyonikPolimerAdi = proje.KimyasalAnyonikPolimerAdi;
-            createdObject.KimyasalTesisdekullanilacakAsitTipi = proje.KimyasalTesisdekullanilacakAsitTipi;
-            createdObject.KimyasalAsitMantarViskozite = proje.KimyasalAsitMantarViskozite;
-            createdObject.KimyasalAsitDoz = proje.KimyasalAsitDoz;
-            createdObject.KimyasalAsitAboveAciD = proje.KimyasalAsitAboveAciD;
-            createdObject.KimyasalAsitManuelDozajAyari = proje.KimyasalAsitManuelDozajAyari;
-            createdObject.KimyasalTesisdekullanilacakAlkaliTipi = proje.KimyasalTesisdekullanilacakAlkaliTipi;
-            createdObject.KimyasalAyrisimPhMetreAyari = proje.KimyasalAyrisimPhMetreAyari;
-            createdObject.KimyasalAyrisimManuelDozajAyari = proje.KimyasalAyrisimManuelDozajAyari;
-            createdObject.KimyasalAyrisimCatalystDoz = proje.KimyasalAyrisimCatalystDoz;
-            createdObject.KimyasalTesisdekullanilacakOksidantTipi = proje.KimyasalTesisdekullanilacakOksidantTipi;
-            createdObject.KimyasalWessOzoneCatalystSuggestion = proje.KimyasalWessOzoneCatalystSuggestion;
-            createdObject.KimyasalCatalystBelow10mgL = proje.KimyasalCatalystBelow10mgL;
-            createdObject.KimyasalCatalystBelow20mgL = proje.KimyasalCatalystBelow20mgL;
-            createdObject.KimyasalCatalystBelow30mgL = proje.KimyasalCatalystBelow30mgL;
-            createdObject.KimyasalNormalCatalystDoz = proje.KimyasalNormalCatalystDoz;
-            createdObject.OzonAktifKarbonDegerResidentialAltYapi = proje.OzonAktifKarbonDegerResidentialAltYapi;
-            createdObject.OzonAktifKarbonDegerResidentialOtel = proje.OzonAktifKarbonDegerResidentialOtel;
-            createdObject.OzonAktifKarbonDegerEndustriyel = proje.OzonAktifKarbonDegerEndustriyel;
             return createdObject;
         }
 
@@ -263,6 +258,19 @@ namespace TalleRio
         private void kimyasalListesiniEsitleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SetChemicalList();
+        }
+
+        /// <summary>
+        /// Kimyasal listesini varsayılan listeye döndürür
+        /// </summary>
+        private void SetChemicalList()
+        {
+            TesisteKullanilacakKimyasalSIGuncelle();
+            proje.KimyasalMaddeListe = new TalleRio.Components.Provider().KimyasalMaddeGetir();
+            dgKimyasalListe.DataSource = null;
+            dgKimyasalListe.DataSource = proje.KimyasalMaddeListe;
+            DizaynAyarlariDigerComboBoxAyarla();
+            GridDilAyarla();
         }
         
     }

@@ -14,6 +14,58 @@ namespace TalleRio.Components
 	internal partial class Provider
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public List<Ulke> UlkeENGGetir()
+		{
+			var modeltowatchList = new List<Ulke>
+			{
+				new Ulke {UlkeAd = "Türkiye", Kita = "Türkiye"},
+				new Ulke {UlkeAd = "Albania", Kita = "Europe"},
+				new Ulke {UlkeAd = "Austria", Kita = "Europe"},
+				new Ulke {UlkeAd = "Belgium", Kita = "Europe"},
+				new Ulke {UlkeAd = "Bulgaria", Kita = "Europe"},
+				new Ulke {UlkeAd = "France", Kita = "Europe"},
+				new Ulke {UlkeAd = "Germany", Kita = "Europe"},
+				new Ulke {UlkeAd = "Greece", Kita = "Europe"},
+				new Ulke {UlkeAd = "Italy", Kita = "Europe"},
+				new Ulke {UlkeAd = "Netherlands", Kita = "Europe"},
+				new Ulke {UlkeAd = "Poland", Kita = "Europe"},
+				new Ulke {UlkeAd = "Romania", Kita = "Europe"},
+				new Ulke {UlkeAd = "Spain", Kita = "Europe"},
+				new Ulke {UlkeAd = "United Kingdom", Kita = "Europe"},
+				new Ulke {UlkeAd = "Azerbaijan", Kita = "Asia"},
+				new Ulke {UlkeAd = "China", Kita = "Asia"},
+				new Ulke {UlkeAd = "Georgia", Kita = "Asia"},
+				new Ulke {UlkeAd = "India", Kita = "Asia"},
+				new Ulke {UlkeAd = "Indonesia", Kita = "Asia"},
+				new Ulke {UlkeAd = "Japan", Kita = "Asia"},
+				new Ulke {UlkeAd = "Kazakhstan", Kita = "Asia"},
+				new Ulke {UlkeAd = "Pakistan", Kita = "Asia"},
+				new Ulke {UlkeAd = "South Korea", Kita = "Asia"},
+				new Ulke {UlkeAd = "Uzbekistan", Kita = "Asia"},
+				new Ulke {UlkeAd = "Canada", Kita = "US"},
+				new Ulke {UlkeAd = "Mexico", Kita = "US"},
+				new Ulke {UlkeAd = "United States", Kita = "US"},
+				new Ulke {UlkeAd = "Australia", Kita = "Australia"},
+				new Ulke {UlkeAd = "New Zealand", Kita = "Australia"},
+				new Ulke {UlkeAd = "Bahrain", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Kuwait", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Oman", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Qatar", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Saudi Arabia", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "United Arab Emirates", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Yemen", Kita = "Arabian Peninsula"},
+				new Ulke {UlkeAd = "Algeria", Kita = "Africa"},
+				new Ulke {UlkeAd = "Egypt", Kita = "Africa"},
+				new Ulke {UlkeAd = "Kenya", Kita = "Africa"},
+				new Ulke {UlkeAd = "Morocco", Kita = "Africa"},
+				new Ulke {UlkeAd = "Nigeria", Kita = "Africa"},
+				new Ulke {UlkeAd = "South Africa", Kita = "Africa"},
+				new Ulke {UlkeAd = "Tunisia", Kita = "Africa"},
+			};
+			return modeltowatchList.OrderBy(p => p.UlkeAd).ToList();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Ulke> UlkeTRGetir()
 		{
 			var modeltowatchList = new List<Ulke>

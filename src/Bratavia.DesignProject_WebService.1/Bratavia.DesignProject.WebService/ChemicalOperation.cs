@@ -14,6 +14,14 @@ namespace TalleRio
         System.Resources.ResourceManager resM;
         private int islemtip = 1;
         private int kid;
+
+        /// <summary>
+        /// Pencerenin çalışma kipi: 1 yeni kimyasal ekler, diğerleri seçilen kimyasalı günceller
+        /// </summary>
+        public static class KimyasalIslemKipi
+        {
+            public const int KimyasalSectimi = 2;
+        }
         public ChemicalOperation()
         {
             InitializeComponent();

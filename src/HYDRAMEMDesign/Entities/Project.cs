@@ -8,15 +8,7 @@ namespace TalleRio.Entities
     {
         public int HamSuKoagulantDozajiVarYok { get; set; }
         public int TersYikamaSirasindaOksidantDozajiVarYok { get; set; }
-        public decimal HamSuAsitDozaji { get; set; }
-        public decimal HamSuOksidantDozaji { get; set; }
-        public decimal HamSuKoagulantDozaji { get; set; }
-        public decimal TersYikamaSirasindaOksidantDozaji { get; set; }
         public int OnFiltreElekAraligi { get; set; }
-        /// <summary>
-        /// ÖN FİLTRE ÇALIŞMA VERİMİ
-        /// </summary>
-        public decimal OnFiltreCalısmaVerimi { get; set; }
         /// <summary>
         /// CROSS FLOW KONVERSİYONU
         /// </summary>
@@ -25,6 +17,7 @@ namespace TalleRio.Entities
         /// CONVENTIONAL DEAD-END & CROSS-FLOW UF 
         /// </summary>
         public int DeadEndCrossFlow { get; set; }
+        public decimal DeadEndPercent { get; set; }
         public decimal CrossDebim3h
         {
             get
@@ -76,7 +69,6 @@ namespace TalleRio.Entities
             return _OnerilenUnite;
         }
 
-        public long SecilenUniteSayisi { get; set; }
         /// <summary>
         /// Her Ünite için Hesaplanan Modül Adedi
         /// </summary>
@@ -91,7 +83,6 @@ namespace TalleRio.Entities
             return Convert.ToInt64(Math.Round((decimal)_GerekliOlanUltrafiltrasyonModuluSayisi / (decimal)_SecilenUniteSayisi, 0, MidpointRounding.AwayFromZero));
         }
 
-        public long SecilenModulSayisiHerUniteIcin { get; set; }
 
         public long ToplamModulSayisi
         {
@@ -104,7 +95,6 @@ namespace TalleRio.Entities
             return _SecilenUniteSayisi * _SecilenModulSayisiHerUniteIcin;
         }
 
-        public List<KimyasalMadde> KimyasalMaddeListe { get; set; }
         public long OtomatikVanalarinAcmaKapamaSuresi { get; set; }
         public long SantrifujPompalarinCalismayaBaslamaSuresi { get; set; }
         public int MaliyetHesabiGoster { get; set; }
@@ -112,32 +102,30 @@ namespace TalleRio.Entities
 
         public decimal OxidantBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.Tip == 1))?.Fiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 2))?.BirimFiyat ?? 0;
             set => AcidBasePrice = value;
         }
 
         public decimal AcidBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.Tip == 2))?.Fiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 0))?.BirimFiyat ?? 0;
             set { }
         }
 
         public decimal AlcaliBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.Tip == 3))?.Fiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 1))?.BirimFiyat ?? 0;
             set { }
         }
 
         public decimal CoagulantBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.Tip == 4))?.Fiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 3))?.BirimFiyat ?? 0;
             set => AlcaliBasePrice = value;
         }
         public long KimyasalStokSuresigun { get; set; }
         public long HavaileTersYikamaSuresisn { get; set; }
         public long DrenajSuresisn { get; set; }
-        public long BirinciTersYikamaSuresisn { get; set; }
-        public long IkinciTersYikamaSuresisn { get; set; }
         public long OnYikamaSuresisn { get; set; }
         public decimal AlkaliYikamaSikligisaat { get; set; }
         public decimal AsidikYikamaSikligisaat { get; set; }
@@ -147,11 +135,9 @@ namespace TalleRio.Entities
         public long YikamaSuresidakika { get; set; }
         public long TesisdekullanilacakAsitTipi { get; set; }
         public string TesisdekullanilacakAsitTipiAd { get; set; }
-        public decimal TesisdekullanilacakAsitTipiDozaj { get; set; }
         public decimal TesisdekullanilacakAsitTipiKonsantrasyon { get; set; }
         public long TesisdekullanilacakAlkaliTipi { get; set; }
         public string TesisdekullanilacakAlkaliTipiAd { get; set; }
-        public decimal TesisdekullanilacakAlkaliTipiDozaj { get; set; }
         public decimal TesisdekullanilacakAlkaliTipiKonsantrasyon { get; set; }
         public long TesisdekullanilacakOksidantTipi { get; set; } 
     }

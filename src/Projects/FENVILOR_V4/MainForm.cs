@@ -9,6 +9,11 @@ namespace TalleRio
 {
     public partial class MainForm : Form
     {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void cmbBeslemeSuyuTipiSecenek()
         {

@@ -45,6 +45,11 @@ namespace TalleRio.Components
             set { _BirimFiyat = value; }
         }
 
+        /// <summary>
+        /// Kimyasalın cinsi (KimYasalTipEnum): asit 0, alkali 1, oksitleyici 2, koagülant 3
+        /// </summary>
+        public int TemizlikMaddeTipi { get; set; }
+
         public KimyasalMadde()
         {
 

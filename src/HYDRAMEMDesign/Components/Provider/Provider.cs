@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using TalleRio.Components;
-using TalleRio.Components.Common;
 using TalleRio.Entities;
-using TalleRio.Components.Databank.Business;
-using TalleRio.Components.Databank.Data.Postgresql;
-using TalleRio.Reporting;
 
 namespace TalleRio.Components
 {

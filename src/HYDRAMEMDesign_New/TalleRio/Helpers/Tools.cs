@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using TalleRio.Components;
+using TalleRio.Properties;
 using System.Text;
 
 
@@ -22,9 +23,11 @@ namespace TalleRio.Components
         }
         
 
-        public static object ProgramVersiyon;
-        public static object Kullanici;
+        public static string ProgramVersiyon;
+        public static string Kullanici;
         public static object fpath;
+        public const string ENGLISH_LANGUAGE_CODE = "en-US";
+        public const string TURKISH_LANGUAGE_CODE = "tr-TR";
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string GetMacAddress()
@@ -268,7 +271,7 @@ namespace TalleRio.Components
         {
             using (FileStream fs = File.Open(filename as string, FileMode.Create))
             {
-                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateEncryptor(Encoding.ASCII.GetBytes("CRYPTO_KEY_PLACEHOLDER"), Encoding.ASCII.GetBytes("CRYPTO_IV_PLACEHOLDER")), CryptoStreamMode.Write))
+                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateEncryptor(Encoding.ASCII.GetBytes("Br4tav1a"), Encoding.ASCII.GetBytes("Ta11eR10")), CryptoStreamMode.Write))
                 {
                     XmlSerializer xSerializer = new XmlSerializer(typeof(Licence));
                 
@@ -282,7 +285,7 @@ namespace TalleRio.Components
         {
             using (FileStream fs = File.Open(filename as string, FileMode.Open))
             {
-                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateDecryptor(Encoding.ASCII.GetBytes("CRYPTO_KEY_PLACEHOLDER"), Encoding.ASCII.GetBytes("CRYPTO_IV_PLACEHOLDER")), CryptoStreamMode.Read))
+                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateDecryptor(Encoding.ASCII.GetBytes("Br4tav1a"), Encoding.ASCII.GetBytes("Ta11eR10")), CryptoStreamMode.Read))
                 {
                     XmlSerializer xSerializer = new XmlSerializer(typeof(Licence));
                     return (Licence)xSerializer.Deserialize(cs);
@@ -294,7 +297,7 @@ namespace TalleRio.Components
         {
             using (FileStream fs = File.Open(filename as string, FileMode.Create))
             {
-                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateEncryptor(Encoding.ASCII.GetBytes("CRYPTO_KEY_PLACEHOLDER"), Encoding.ASCII.GetBytes("CRYPTO_IV_PLACEHOLDER")), CryptoStreamMode.Write))
+                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateEncryptor(Encoding.ASCII.GetBytes("Br4tav1a"), Encoding.ASCII.GetBytes("Ta11eR10")), CryptoStreamMode.Write))
                 {
                     XmlSerializer xSerializer = new XmlSerializer(typeof(ProjectFile));
                 
@@ -308,7 +311,7 @@ namespace TalleRio.Components
         {
             using (FileStream fs = File.Open(filename as string, FileMode.Open))
             {
-                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateDecryptor(Encoding.ASCII.GetBytes("CRYPTO_KEY_PLACEHOLDER"), Encoding.ASCII.GetBytes("CRYPTO_IV_PLACEHOLDER")), CryptoStreamMode.Read))
+                using (CryptoStream cs = new CryptoStream(fs, (key as SymmetricAlgorithm).CreateDecryptor(Encoding.ASCII.GetBytes("Br4tav1a"), Encoding.ASCII.GetBytes("Ta11eR10")), CryptoStreamMode.Read))
                 {
                     XmlSerializer xSerializer = new XmlSerializer(typeof(ProjectFile));
                     return (ProjectFile)xSerializer.Deserialize(cs);

@@ -94,7 +94,7 @@ namespace TalleRio
 
 			private void nmrBeslemeSuyuSerlikDegerimglCaCO3_ValueChanged(object sender, EventArgs e)
 			{
-				hlpHamSuAsitDozaj.Text = resM.Get("asistan_14");
+				hlpHamSuAsitDozaj.Text = resM.GetString("asistan_14");
 				if (nmrBeslemeSuyuSerlikDegerimglCaCO3.Value >= 500)
 				{
 					hlpHamSuAsitDozaj.Enabled = true;
@@ -107,7 +107,7 @@ namespace TalleRio
 
 			private void nmrBeslemeSuyuBikarbonatDegeriHCO3mgl_ValueChanged(object sender, EventArgs e)
 			{
-				hlpHamSuAsitDozaj.Text = resM.Get("asistan_14");
+				hlpHamSuAsitDozaj.Text = resM.GetString("asistan_14");
 				if (nmrBeslemeSuyuBikarbonatDegeriHCO3mgl.Value >= 300)
 				{
 					hlpHamSuAsitDozaj.Enabled = true;
@@ -125,7 +125,11 @@ namespace TalleRio
 
 			private void nmrUretimSuyuDebisim3h_ValueChanged(object sender, EventArgs e)
 			{
+				if (debiAyarlaniyor)
+					return;
+				debiAyarlaniyor = true;
 				nmrGirisDebisim3h.Set(nmrUretimSuyuDebisim3h.Value * 0.9500026M);
+				debiAyarlaniyor = false;
 			}
 
 			private void cmbBeslemeSuyuBulaniklikNTU_SelectedIndexChanged(object sender, EventArgs e)
@@ -149,7 +153,7 @@ namespace TalleRio
 					cmbBeslemeSuyuAskidaKatiMaddemgl.SelectedIndex == 14 ||
 					cmbBeslemeSuyuTOCmgl.SelectedIndex == 8)
 				{
-					txtAsistanBeslemeSuyuOzellikleri.Text = resM.Get("asistan_35");
+					txtAsistanBeslemeSuyuOzellikleri.Text = resM.GetString("asistan_35");
 					AsistanGoster(true);
 				}
 				else
@@ -157,6 +161,12 @@ namespace TalleRio
 					txtAsistanBeslemeSuyuOzellikleri.Text = "";
 					AsistanGoster(false);
 				}
+			}
+
+			private void AsistanGoster(bool goster)
+			{
+				lblAsistanBeslemeSuyuOzellikleri.Visible = goster;
+				txtAsistanBeslemeSuyuOzellikleri.Visible = goster;
 			}
 
 			private string GetReportFileDefinition()

@@ -5,7 +5,7 @@ using TalleRio.Entities;
 
 namespace TalleRio
 {
-  public partial class MainForm : Form
+  internal static class ProjectFileReader
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static int GetModulTipi(object c)

@@ -4,6 +4,12 @@ namespace TalleRio.Entities
 {
     partial class Project
     {
+        private string eb;
+        private decimal ec;
+        private decimal ed;
+        private long ee;
+        private string ef;
+        private decimal eg;
         #region here I have written the getter and the setter for the member variables
 
         //Oksidanlar

@@ -4,7 +4,7 @@ namespace TalleRio.Entities
     using System.Collections.Generic;
     using TalleRio.Components;
 
-    internal class Project
+    internal partial class Project
     {
         public int LisansDurum { get; set; }
 
@@ -36,14 +36,11 @@ namespace TalleRio.Entities
 
 
         #region Akışlar ve Diğer Parametreler
-        public int ModulTipi { get; set; }
-        public decimal UretimSuyuDebisim3h { get; set; }
         public decimal GirisDebisim3h { get; set; }
         public decimal Debim3h { get; set; }
         public int Debim3hTip { get; set; }
         public decimal FiltrasyonAkiDegerilm2h { get; set; }
         public decimal TersYikamaAkiDegerilm2h { get; set; }
-        public long TersYikamaHavaDebisiNm3h { get; set; }
         public decimal OnYikamaDebisim3hadetmodul { get; set; }
         public long KimyasalTersYikamaAkiDegerilm2h { get; set; }
         public decimal UretimSuyuBasincibar { get; set; }
@@ -53,53 +50,18 @@ namespace TalleRio.Entities
 
         public int HamSuAsitDozajiVarYok { get; set; }
         public int HamSuOksidantDozajiVarYok { get; set; }
-        public int HamSuKoagulantDozajiVarYok { get; set; }
-        public int TersYikamaSirasindaOksidantDozajiVarYok { get; set; }
 
-        public int OnFiltreElekAraligi { get; set; }
-        public decimal OnFiltreCalısmaVerimi { get; set; }
-        public decimal CrossYuzde { get; set; }
-        public int DeadEndCrossFlow { get; set; }
         #endregion
 
         #region Tesis Diğer Parametreler & Kimyasal Madde Tipleri
-        public long SecilenUniteSayisi { get; set; }
-        public long SecilenModulSayisiHerUniteIcin { get; set; }
-        public List<KimyasalMadde> KimyasalMaddeListe { get; set; }
-        public long OtomatikVanalarinAcmaKapamaSuresi { get; set; }
-        public long SantrifujPompalarinCalismayaBaslamaSuresi { get; set; }
-        public int MaliyetHesabiGoster { get; set; }
-        public int NetGrossAkiGoster { get; set; }
-
-        public long KimyasalStokSuresigun { get; set; }
-        public long HavaileTersYikamaSuresisn { get; set; }
-        public long DrenajSuresisn { get; set; }
-        public long BirinciTersYikamaSuresisn { get; set; }
-        public long IkinciTersYikamaSuresisn { get; set; }
-        public long OnYikamaSuresisn { get; set; }
-        public decimal AlkaliYikamaSikligisaat { get; set; }
-        public decimal AsidikYikamaSikligisaat { get; set; }
-        public long KimyasalIcindeBeklemeSuresidakika { get; set; }
-        public decimal YikamaKapasitesim3hmodul { get; set; }
-        public long YikamaSikligigun { get; set; }
-        public long YikamaSuresidakika { get; set; }
-        public long TesisdekullanilacakAsitTipi { get; set; }
-        public string TesisdekullanilacakAsitTipiAd { get; set; }
-        public decimal TesisdekullanilacakAsitTipiDozaj { get; set; }
-        public decimal TesisdekullanilacakAsitTipiKonsantrasyon { get; set; }
-        public long TesisdekullanilacakAlkaliTipi { get; set; }
-        public string TesisdekullanilacakAlkaliTipiAd { get; set; }
-        public decimal TesisdekullanilacakAlkaliTipiDozaj { get; set; }
-        public decimal TesisdekullanilacakAlkaliTipiKonsantrasyon { get; set; }
-        public long TesisdekullanilacakOksidantTipi { get; set; }
-        public string TesisdekullanilacakOksidantTipiAd { get; set; }
-        public decimal TesisdekullanilacakOksidantTipiDozaj { get; set; }
-        public decimal TesisdekullanilacakOksidantTipiKonsantrasyon { get; set; }
-        public long TesisdekullanilacakKoagulantTipi { get; set; }
-        public string TesisdekullanilacakKoagulantTipiAd { get; set; }
-        public decimal TesisdekullanilacakKoagulantTipiKonsantrasyon { get; set; }
 
 
+
+        public List<DateTime> Gunler { get; set; }
+        public string KaliteIyilestirici { get; set; }
+        public string BakterisitHidrojenPeroksit { get; set; }
+        public string BakterisitSodyumBisulfit { get; set; }
+        public string DezenfektanIzopropilalkol { get; set; }
         #endregion
 
 
