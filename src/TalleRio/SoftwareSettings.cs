@@ -12,8 +12,8 @@ namespace TalleRio
     public class SoftwareSettings : Form
     {
         private readonly MainForm anaPencere;
-        private readonly TextBox txtTasarimci = new TextBox { Location = new Point(200, 20), Size = new Size(300, 22) };
-        private readonly TextBox txtSirketAd = new TextBox { Location = new Point(200, 55), Size = new Size(300, 22) };
+        private readonly TextBox txtTasarimci = new TextBox { Name = "txtTasarimci", Location = new Point(200, 20), Size = new Size(300, 22) };
+        private readonly TextBox txtSirketAd = new TextBox { Name = "txtSirketAd", Location = new Point(200, 55), Size = new Size(300, 22) };
 
         public SoftwareSettings(MainForm form, CultureInfo c, int lisansDurum)
         {

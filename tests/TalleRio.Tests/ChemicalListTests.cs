@@ -1,0 +1,92 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalleRio.Tests
+{
+    [Collection("Forms")]
+    public class ChemicalListTests
+    {
+        private static void Add(MainForm form, string name)
+        {
+            FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalEkle_Click"), dialog =>
+            {
+                FormHelper.Find<TextBox>(dialog, "txtKimyasalAd").Text = name;
+                FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void AddedChemicalReachesTheListAndItsCombo()
+        {
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                Add(form, "NaOH");
+
+                Assert.Equal(7, form.proje.KimyasalMaddeListe.Count);
+                Assert.Equal(7, form.proje.KimyasalMaddeListe.Last().Id);
+                Assert.Equal("NaOH", form.dgKimyasalListe.Rows[6].Cells["KimyasalAd"].Value);
+                Assert.Contains(form.cmbTesisdekullanilacakOksidantTipi.Items.Cast<TalleRio.Components.KimyasalMadde>(), k => k.KimyasalAd == "NaOH");
+                Assert.Equal("NaOCl", form.cmbTesisdekullanilacakOksidantTipi.Text);
+            }
+        }
+
+        [Fact]
+        public void EmptyNameIsMarkedAndAddsNothing()
+        {
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                Color color = Color.Empty;
+                FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalEkle_Click"), dialog =>
+                {
+                    FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
+                    color = FormHelper.Find<TextBox>(dialog, "txtKimyasalAd").BackColor;
+                    FormHelper.Find<Button>(dialog, "btnVazgec").PerformClick();
+                });
+
+                Assert.Equal(Color.Red, color);
+                Assert.Equal(6, form.proje.KimyasalMaddeListe.Count);
+            }
+        }
+
+        [Fact]
+        public void RemoveKeepsTheDefaultsAndResetBringsThemBack()
+        {
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                Add(form, "Cl2");
+                form.dgKimyasalListe.Rows[0].Selected = true;
+                form.dgKimyasalListe.Rows[6].Selected = true;
+
+                FormHelper.Raise(form, "btnKimyasalKaldir_Click");
+
+                Assert.Equal(Enumerable.Range(1, 6), form.proje.KimyasalMaddeListe.Select(k => k.Id));
+                form.proje.KimyasalMaddeListe[1].KimyasalAd = "Changed";
+                FormHelper.Raise(form, "kimyasalListesiniEsitleToolStripMenuItem_Click");
+                Assert.Equal("H2SO4", form.proje.KimyasalMaddeListe[1].KimyasalAd);
+                Assert.Equal(2, form.cmbTesisdekullanilacakAsitTipi.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void EditingADefaultLocksItsNameAndUpdatesTheRest()
+        {
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                form.dgKimyasalListe.Rows[3].Selected = true;
+                bool nameLocked = true;
+                FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalDuzenle_Click"), dialog =>
+                {
+                    nameLocked = !FormHelper.Find<TextBox>(dialog, "txtKimyasalAd").Enabled;
+                    FormHelper.Find<NumericUpDown>(dialog, "nmrTicariKonsantrasyon").Value = 15;
+                    FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
+                });
+
+                Assert.True(nameLocked);
+                Assert.Equal(15, form.proje.KimyasalMaddeListe[3].TicariKonsantrasyon);
+                Assert.Equal("NaOCl", form.proje.KimyasalMaddeListe[3].KimyasalAd);
+            }
+        }
+    }
+}
