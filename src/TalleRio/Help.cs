@@ -20,6 +20,7 @@ namespace TalleRio
             this.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, Text = resM.GetString("YardimMetni", c) });
             this.Controls.Add(btnTamam);
             this.AcceptButton = btnTamam;
+            this.ActiveControl = btnTamam;
             this.CancelButton = btnTamam;
         }
     }

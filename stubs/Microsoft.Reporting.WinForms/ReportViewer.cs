@@ -132,7 +132,7 @@ namespace Microsoft.Reporting.WinForms
 
         private static string Escape(string text)
         {
-            return text.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
+            return text.Replace('ı', 'i').Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
         }
     }
 
