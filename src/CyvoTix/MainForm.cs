@@ -140,22 +140,27 @@ namespace TalleRio
             {
                 if (Path.GetExtension(openFileDialog1.FileName).ToUpper() != ".AKP")
                 {
-                    try
-                    {
-                        DESCryptoServiceProvider dcsp = new DESCryptoServiceProvider();
-                        ProjectFile prFile = Tools.DecryptAndDeserializeProject(openFileDialog1.FileName, dcsp);
-                        SetProjectFromProjectFile(prFile);
-                        ProjeAc();
-                    }
-                    catch
-                    {
-                        MessageBox.Show(resM.GetString("txt_ProjeAcilamadi"));
-                    }
+                    ProjeDosyasiAc(openFileDialog1.FileName);
                 }
                 else
                 {
                     MessageBox.Show(string.Format(resM.GetString("txt_HataliSeciminizOldu"), ".aPP", ".AKP"));
                 }
+            }
+        }
+
+        private void ProjeDosyasiAc(string dosyaYolu)
+        {
+            try
+            {
+                DESCryptoServiceProvider dcsp = new DESCryptoServiceProvider();
+                ProjectFile prFile = Tools.DecryptAndDeserializeProject(dosyaYolu, dcsp);
+                SetProjectFromProjectFile(prFile);
+                ProjeAc();
+            }
+            catch
+            {
+                MessageBox.Show(resM.GetString("txt_ProjeAcilamadi"));
             }
         }
 

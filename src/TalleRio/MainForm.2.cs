@@ -67,8 +67,8 @@ namespace TalleRio
             nmrOnFiltreCalısmaVerimi.Value = proje.OnFiltreCalısmaVerimi;
 
             cmbDeadEndCrossFlow.SelectedIndex = proje.DeadEndCrossFlow;
-            nmrCrossFlowPercent.Enabled = false;
-            label8.Enabled = false;
+            nmrCrossFlowPercent.Visible = false;
+            label8.Visible = false;
 
             chkbxMaliyetHesabiGoster.Checked = false;
             chkbxNetveGrossAkiGoster.Checked = false;
@@ -107,9 +107,9 @@ namespace TalleRio
 
             TesisteKullanilacakKimyasalSIGuncelle();
 
-            btnRaporKaydet.Enabled = false;
+            btnRaporKaydet.Visible = false;
 
-            reportViewer1.Enabled = false;
+            reportViewer1.Visible = false;
             ilkKezHesaplama = 0;
         }
     }

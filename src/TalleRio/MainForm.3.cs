@@ -173,6 +173,7 @@ projeyiKaydetToolStripMenuItemFnct()
                 if (kimyasal.Id > 6)
                     proje.KimyasalMaddeListe.Remove(kimyasal);
             }
+            ((CurrencyManager)BindingContext[proje.KimyasalMaddeListe]).Refresh();
             dgKimyasalListe.DataSource = null;
             dgKimyasalListe.DataSource = proje.KimyasalMaddeListe;
             DizaynAyarlariDigerComboBoxAyarla();

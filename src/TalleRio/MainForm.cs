@@ -34,6 +34,8 @@ namespace TalleRio
 
             YeniProje();
             DilAyarla(resM);
+            if (!String.IsNullOrEmpty(outerFilePath))
+                ProjeDosyasiAc(outerFilePath);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -55,12 +55,16 @@ namespace TalleRio.Tests
         {
             using (MainForm form = FormHelper.NewMainForm())
             {
+                form.Show();
+                form.tabControlAna.SelectedTab = form.tabPageDizaynAyarlari;
                 Add(form, "Cl2");
-                form.dgKimyasalListe.Rows[0].Selected = true;
-                form.dgKimyasalListe.Rows[6].Selected = true;
+                form.dgKimyasalListe.CurrentCell = form.dgKimyasalListe.Rows[6].Cells["KimyasalAd"];
 
-                FormHelper.Raise(form, "btnKimyasalKaldir_Click");
+                form.btnKimyasalKaldir.PerformClick();
 
+                Assert.Equal(6, form.dgKimyasalListe.Rows.Count);
+                form.dgKimyasalListe.CurrentCell = form.dgKimyasalListe.Rows[0].Cells["KimyasalAd"];
+                form.btnKimyasalKaldir.PerformClick();
                 Assert.Equal(Enumerable.Range(1, 6), form.proje.KimyasalMaddeListe.Select(k => k.Id));
                 form.proje.KimyasalMaddeListe[1].KimyasalAd = "Changed";
                 FormHelper.Raise(form, "kimyasalListesiniEsitleToolStripMenuItem_Click");

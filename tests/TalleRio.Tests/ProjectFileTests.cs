@@ -43,6 +43,36 @@ namespace TalleRio.Tests
             }
         }
 
+        private static MainForm StartedWith(string path)
+        {
+            var form = new MainForm { lisansDurum = 1, outerFilePath = path };
+            form.Ilklendir(new System.Globalization.CultureInfo("en-US"));
+            return form;
+        }
+
+        [Fact]
+        public void ProjectFileGivenAtStartOpensInTheMainWindow()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "tallerio-plant1.ads");
+            File.Delete(path);
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                form.nmrDebim3h.Value = 200;
+                form.cmbBeslemeSuyuTOCmgl.SelectedIndex = 6;
+                form.nmrSecilenModulSayisiHerUniteIcin.Value = 12;
+                form.cmbTesisdekullanilacakKoagulantTipi.SelectedIndex = 0;
+                FormHelper.Answering(() => FormHelper.Raise(form, "projeyiKaydetToolStripMenuItem_Click"), FormHelper.FileDialogAnswer(path));
+            }
+
+            using (MainForm form = StartedWith(path))
+            {
+                Assert.Equal(200, form.nmrDebim3h.Value);
+                Assert.Equal(6, form.cmbBeslemeSuyuTOCmgl.SelectedIndex);
+                Assert.Equal(12, form.nmrSecilenModulSayisiHerUniteIcin.Value);
+                Assert.Equal(0, form.cmbTesisdekullanilacakKoagulantTipi.SelectedIndex);
+            }
+        }
+
         [Fact]
         public void UnreadableFileKeepsTheCurrentProject()
         {
@@ -58,6 +88,14 @@ namespace TalleRio.Tests
                 Assert.Contains(messages, m => m.Contains("The project file could not be opened."));
                 Assert.Same(proje, form.proje);
                 Assert.Equal("Current", form.txtProjeAd.Text);
+            }
+
+            MainForm started = null;
+            var atStart = FormHelper.Answering(() => started = StartedWith(path));
+            using (started)
+            {
+                Assert.Contains(atStart, m => m.Contains("The project file could not be opened."));
+                Assert.Equal("New Project", started.txtProjeAd.Text);
             }
         }
     }

@@ -57,12 +57,22 @@ namespace TalleRio.Tests
             File.Delete(path);
             using (MainForm form = PlantOf100m3h())
             {
-                FormHelper.Answering(() => FormHelper.Raise(form, "btnRaporUret_Click"));
-                FormHelper.Answering(() => FormHelper.Raise(form, "btnRaporKaydet_Click"), FormHelper.FileDialogAnswer(path));
+                form.Show();
+                form.tabControlAna.SelectedTab = form.tabPageAkislar;
+                form.cmbDeadEndCrossFlow.SelectedIndex = 1;
+                Assert.True(form.nmrCrossFlowPercent.CanSelect);
+                form.nmrCrossFlowPercent.Value = 20;
+                form.tabControlAna.SelectedTab = form.tabPageRapor;
+                FormHelper.Answering(() => form.btnRaporUret.PerformClick());
+                FormHelper.Answering(() => form.btnRaporKaydet.PerformClick(), FormHelper.FileDialogAnswer(path));
 
                 string pdf = File.ReadAllText(path);
                 Assert.StartsWith("%PDF-", pdf);
                 Assert.Contains("(ToplamModulSayisi: 20) '", pdf);
+                Project reported = ReportedProject(form);
+                Assert.Equal(reported.BirSaatteBeslenmesiGerekenSuMiktari * 0.2m, reported.CrossDebim3h, 2);
+                form.YeniProje();
+                Assert.False(form.btnRaporKaydet.Visible);
             }
         }
 

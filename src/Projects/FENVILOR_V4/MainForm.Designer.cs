@@ -298,6 +298,8 @@ namespace TalleRio
             this.türkçeToolStripMenuItem.Text = "Türkçe";
             this.englishToolStripMenuItem.Name = "englishToolStripMenuItem";
             this.englishToolStripMenuItem.Text = "English";
+            this.türkçeToolStripMenuItem.Enabled = false;
+            this.englishToolStripMenuItem.Enabled = false;
             this.yardımToolStripMenuItem.Name = "yardımToolStripMenuItem";
             this.yardımToolStripMenuItem.Text = "Help";
             this.yardımToolStripMenuItem.Click += new System.EventHandler(this.yardımToolStripMenuItem_Click);
