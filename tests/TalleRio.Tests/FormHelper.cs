@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Windows.Forms;
+using TalleRio.Components;
+using TalleRio.Entities;
 
 namespace TalleRio.Tests
 {
@@ -94,9 +97,15 @@ namespace TalleRio.Tests
             };
         }
 
-        /// <summary>A main window as the start screen hands it over: licence state set, initialised in English.</summary>
+        /// <summary>
+        /// A main window as the start screen hands it over after registration: the licence file as a refused
+        /// registration leaves it (no key), licence state set, initialised in English.
+        /// </summary>
         public static MainForm NewMainForm()
         {
+            Tools.EncryptAndSerializeLicence(AppDomain.CurrentDomain.BaseDirectory + Tools.fpath,
+                new Licence { first = 1, licenceKey = "UNLICENSED", ad = "Ayse", soyad = "Yilmaz", sirketAd = "Akarsu", languageSettings = "en-US" },
+                new DESCryptoServiceProvider());
             var form = new MainForm { lisansDurum = 1, desginerName = "Ayse Yilmaz Akarsu", designerCompanyName = "Akarsu" };
             form.Ilklendir(new System.Globalization.CultureInfo("en-US"));
             return form;
