@@ -67,13 +67,13 @@ namespace TalleRio
             proje.MaliyetHesabiGoster = (chkbxMaliyetHesabiGoster.Checked) ? 1 : 0;
             proje.NetGrossAkiGoster = (chkbxNetveGrossAkiGoster.Checked) ? 1 : 0;
 
-            kimyasalkoagulant = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakKoagulantTipi);
+            kimyasalkoagulant = proje.KimyasalMaddeListe.Find(m => m.Id == ((KimyasalMadde)cmbTesisdekullanilacakKoagulantTipi.SelectedItem).Id);
             proje.CoagulantBasePrice = kimyasalkoagulant.BirimFiyat;
-            kimyasalasit = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakAsitTipi);
+            kimyasalasit = proje.KimyasalMaddeListe.Find(m => m.Id == ((KimyasalMadde)cmbTesisdekullanilacakAsitTipi.SelectedItem).Id);
             proje.AcidBasePrice = kimyasalasit.BirimFiyat;
-            kimyasalalkali = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakAlkaliTipi);
+            kimyasalalkali = proje.KimyasalMaddeListe.Find(m => m.Id == ((KimyasalMadde)cmbTesisdekullanilacakAlkaliTipi.SelectedItem).Id);
             proje.AlcaliBasePrice = kimyasalalkali.BirimFiyat;
-            kimyasaloksidan = proje.KimyasalMaddeListe.Find(m => m.Id == proje.TesisdekullanilacakOksidantTipi);
+            kimyasaloksidan = proje.KimyasalMaddeListe.Find(m => m.Id == ((KimyasalMadde)cmbTesisdekullanilacakOksidantTipi.SelectedItem).Id);
             proje.OxidantBasePrice = kimyasaloksidan.BirimFiyat;
 
             proje.KimyasalStokSuresigun = Convert.ToInt32(nmrKimyasalStokSuresigun.Value);

@@ -71,7 +71,7 @@ namespace TalleRio.Entities
         public decimal BrutAki
         {
             get { return NewMethod_BrutNetAkiDegeri(HamGirisSuyuDebisi - OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi); }
-            set { BrutAki = value; }
+            set { }
         }
         /// <summary>
         /// Net Akı
@@ -79,14 +79,14 @@ namespace TalleRio.Entities
         public decimal NetAki
         {
             get { return NewMethod_BrutNetAkiDegeri(UretimSuyuDebisim3h); }
-            set { NetAki = value; }
+            set { }
         }
 
 
         public decimal AverageFlow
         {
             get { return UretimSuyuDebisim3h * (UretimSuyuDebisim3h / ((HamGirisSuyuDebisi / OnFiltreCalısmaVerimi) * 100)); }
-            set { AverageFlow = value; }
+            set { }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace TalleRio.Entities
         public decimal InstantFlow
         {
             get { return ((IsletmeAkiDegeri * ToplamModulSayisi * ToplamMembranAlan) / 1000); }
-            set { InstantFlow = value; }
+            set { }
         }
 
 
@@ -124,7 +124,7 @@ namespace TalleRio.Entities
         public decimal HamGirisSuyuDebisi
         {
             get { return UretimSuyuDebisim3h + ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaSonrasi; }
-            set { HamGirisSuyuDebisi = value; }
+            set { }
         }
         /// <summary>
         /// Beslenmesi Gereken Hava Miktarı
@@ -132,7 +132,7 @@ namespace TalleRio.Entities
         public decimal BeslenmesiGerekenHavaIhtiyaci
         {
             get { return SecilenModulSayisiHerUniteIcin * TersYikamaHavaDebisiNm3h; }
-            set { BeslenmesiGerekenHavaIhtiyaci = value; }
+            set { }
         }
         /// <summary>
         /// CEB Yikama Asit Dozaj Pompası Debisi m3/saat
@@ -145,7 +145,7 @@ namespace TalleRio.Entities
         el.TemizlikMaddeTipi == 0);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
-            set { CEBYikamaAsitDozajPompaDebisi = value; }
+            set { }
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace TalleRio.Entities
        el.TemizlikMaddeTipi == 0);
                 return (((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk)));
             }
-            set { CEBYikamaAsitDozajPompaDebisiYogunluk = value; }
+            set { }
         }
         public decimal CEBYikamaAlkaliDozajPompasi
         {
@@ -170,7 +170,7 @@ namespace TalleRio.Entities
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
                     (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
-            set { CEBYikamaAlkaliDozajPompasi = value; }
+            set { }
         }
         public decimal CEBYikamaAlkaliDozajPompasiYogunluk
         {
@@ -181,7 +181,7 @@ namespace TalleRio.Entities
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
-            set { CEBYikamaAlkaliDozajPompasiYogunluk = value; }
+            set { }
         }
         public decimal CEBYikamaOksidantDozajPompaDebisi
         {
@@ -192,7 +192,7 @@ namespace TalleRio.Entities
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
                     (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
-            set { CEBYikamaOksidantDozajPompaDebisi = value; }
+            set { }
         }
         public decimal CEBYikamaOksidantDozajPompaDebisiYogunluk
         {
@@ -203,7 +203,7 @@ namespace TalleRio.Entities
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
-            set { CEBYikamaOksidantDozajPompaDebisiYogunluk = value; }
+            set { }
         }
         public decimal HamSuBeslemesiSirasindaDozajlanacakAsitMiktari
         {
@@ -214,7 +214,7 @@ namespace TalleRio.Entities
                 return ((HamGirisSuyuDebisi * 1000) * HamSuAsitDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
-            set { HamSuBeslemesiSirasindaDozajlanacakAsitMiktari = value; }
+            set { }
         }
         public decimal HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari
         {
@@ -225,7 +225,7 @@ namespace TalleRio.Entities
                 return ((HamGirisSuyuDebisi * 1000) * HamSuOksidantDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
-            set { HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari = value; }
+            set { }
         }
         public decimal HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari
         {
@@ -236,7 +236,7 @@ namespace TalleRio.Entities
                 return ((HamGirisSuyuDebisi * 1000) * HamSuKoagulantDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
-            set { HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari = value; }
+            set { }
         }
         public decimal TersYikamaSirasindaBWDozajlanacakOksidatMiktari
         {
@@ -247,7 +247,7 @@ namespace TalleRio.Entities
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
                     TersYikamaSirasindaOksidantDozaji * 0.000001M) / (Temizlikmaddesi.TicariKonsantrasyon / 100);
             }
-            set { TersYikamaSirasindaBWDozajlanacakOksidatMiktari = value; }
+            set { }
         }
         public decimal TersYikamaSirasindaBWDozajlanacakOksidatMiktariYogunluk
         {
@@ -258,7 +258,7 @@ namespace TalleRio.Entities
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
                    TersYikamaSirasindaOksidantDozaji * 0.000001M) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
-            set { TersYikamaSirasindaBWDozajlanacakOksidatMiktariYogunluk = value; }
+            set { }
         }
 
         public decimal BirKimyasalYikamadaCEBTuketilenAsitMiktari
@@ -269,7 +269,7 @@ namespace TalleRio.Entities
     el.TemizlikMaddeTipi == 0);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAsitDozajPompaDebisi / 3600));
             }
-            set { BirKimyasalYikamadaCEBTuketilenAsitMiktari = value; }
+            set { }
         }
         public decimal BirKimyasalYikamadaCEBTuketilenAlkaliMiktari
         {
@@ -279,7 +279,7 @@ namespace TalleRio.Entities
           el.TemizlikMaddeTipi == 1);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAlkaliDozajPompasi / 3600));
             }
-            set { BirKimyasalYikamadaCEBTuketilenAlkaliMiktari = value; }
+            set { }
         }
         public decimal BirKimyasalYikamadaCEBTuketilenOksidantMiktari
         {
@@ -289,24 +289,24 @@ namespace TalleRio.Entities
         el.TemizlikMaddeTipi == 2);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaOksidantDozajPompaDebisi / 3600));
             }
-            set { BirKimyasalYikamadaCEBTuketilenOksidantMiktari = value; }
+            set { }
         }
 
 
         public decimal BirGundeCEBYikamadaTuketilenAsitMiktari
         {
             get { return (BirAydaYapabilecegiAsidikCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenAsitMiktari; }
-            set { BirGundeCEBYikamadaTuketilenAsitMiktari = value; }
+            set { }
         }
         public decimal BirGundeCEBYikamadaTuketilenAlkaliMiktari
         {
             get { return (BirAydaYapabilecegiAlkalliCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenAlkaliMiktari; }
-            set { BirGundeCEBYikamadaTuketilenAlkaliMiktari = value; }
+            set { }
         }
         public decimal BirGundeCEBYikamadaTuketilenOksidantMiktari
         {
             get { return (BirAydaYapabilecegiAlkalliCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenOksidantMiktari; }
-            set { BirGundeCEBYikamadaTuketilenOksidantMiktari = value; }
+            set { }
         }
         public decimal BirGundeTersYikamalardaBWTuketilenOksidantMiktari
         {
@@ -317,7 +317,7 @@ namespace TalleRio.Entities
                 return (BirGundeYapabildigiTersYikamaSayisi *
                     TersYikamaSirasindaBWDozajlanacakOksidatMiktari * (BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn)) / 3600;
             }
-            set { BirGundeTersYikamalardaBWTuketilenOksidantMiktari = value; }
+            set { }
         }
         public decimal BirGundeHamSuBeslemeSirasındaTuketilenKoagulantMiktari
         {
@@ -327,7 +327,7 @@ namespace TalleRio.Entities
                  el.TemizlikMaddeTipi == 3);
                 return HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari * BirGündeUretimYapabildigiSure;
             }
-            set { BirGundeHamSuBeslemeSirasındaTuketilenKoagulantMiktari = value; }
+            set { }
         }
         public decimal BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari
         {
@@ -337,7 +337,7 @@ namespace TalleRio.Entities
                 el.TemizlikMaddeTipi == 0);
                 return HamSuBeslemesiSirasindaDozajlanacakAsitMiktari * BirGündeUretimYapabildigiSure;
             }
-            set { BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari = value; }
+            set { }
         }
         public decimal BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari
         {
@@ -347,7 +347,7 @@ namespace TalleRio.Entities
           el.TemizlikMaddeTipi == 2);
                 return HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari * BirGündeUretimYapabildigiSure;
             }
-            set { BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari = value; }
+            set { }
         }
         public decimal BirGundeToplamTuketilenAsitMiktari
         {
@@ -355,7 +355,7 @@ namespace TalleRio.Entities
             {
                 return BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari + BirGundeCEBYikamadaTuketilenAsitMiktari;
             }
-            set { BirGundeToplamTuketilenAsitMiktari = value; }
+            set { }
         }
 
         public decimal AllSkidBirGundeToplamTuketilenAsitMiktari
@@ -365,7 +365,7 @@ namespace TalleRio.Entities
                 return (BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari
                     + BirGundeCEBYikamadaTuketilenAsitMiktari) * SecilenUniteSayisi;
             }
-            set { AllSkidBirGundeToplamTuketilenAsitMiktari = value; }
+            set { }
         }
         public decimal BirGundeToplamTuketilenOksidantMiktari
         {
@@ -374,7 +374,7 @@ namespace TalleRio.Entities
                 return BirGundeTersYikamalardaBWTuketilenOksidantMiktari
                     + BirGundeCEBYikamadaTuketilenOksidantMiktari + BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari;
             }
-            set { BirGundeToplamTuketilenOksidantMiktari = value; }
+            set { }
         }
 
         public decimal AllSkidBirGundeToplamTuketilenOksidantMiktari
@@ -384,7 +384,7 @@ namespace TalleRio.Entities
                 return (BirGundeTersYikamalardaBWTuketilenOksidantMiktari +
                     BirGundeCEBYikamadaTuketilenOksidantMiktari + BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari) * SecilenUniteSayisi;
             }
-            set { AllSkidBirGundeToplamTuketilenOksidantMiktari = value; }
+            set { }
         }
         public decimal BirGundeToplamTuketilenAlkaliMiktari
         {
@@ -392,7 +392,7 @@ namespace TalleRio.Entities
             {
                 return BirGundeCEBYikamadaTuketilenAlkaliMiktari;
             }
-            set { BirGundeToplamTuketilenAlkaliMiktari = value; }
+            set { }
         }
 
     }

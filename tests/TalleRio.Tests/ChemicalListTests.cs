@@ -12,7 +12,7 @@ namespace TalleRio.Tests
         {
             FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalEkle_Click"), dialog =>
             {
-                FormHelper.Find<TextBox>(dialog, "txtKimyasalAd").Text = name;
+                FormHelper.Type(FormHelper.Find<TextBox>(dialog, "txtKimyasalAd"), name);
                 FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
             });
         }
@@ -29,6 +29,34 @@ namespace TalleRio.Tests
                 Assert.Equal("NaOH", form.dgKimyasalListe.Rows[6].Cells["KimyasalAd"].Value);
                 Assert.Contains(form.cmbTesisdekullanilacakOksidantTipi.Items.Cast<TalleRio.Components.KimyasalMadde>(), k => k.KimyasalAd == "NaOH");
                 Assert.Equal("NaOCl", form.cmbTesisdekullanilacakOksidantTipi.Text);
+
+                Add(form, "Aluminium Chlorohydrate");
+                Assert.Equal("Aluminium Chlorohydrate", form.dgKimyasalListe.Rows[7].Cells["KimyasalAd"].Value);
+            }
+        }
+
+        [Fact]
+        public void RemovingTheChosenChemicalKeepsTheReportAndEachChemicalsOwnId()
+        {
+            using (MainForm form = FormHelper.NewMainForm())
+            {
+                form.Show();
+                form.tabControlAna.SelectedTab = form.tabPageDizaynAyarlari;
+                Add(form, "NaOH");
+                Add(form, "Cl2");
+                form.cmbTesisdekullanilacakOksidantTipi.SelectedIndex = 1; // the added NaOH
+                form.tabControlAna.SelectedTab = form.tabPageRapor;
+                FormHelper.Answering(() => form.btnRaporUret.PerformClick());
+                form.tabControlAna.SelectedTab = form.tabPageDizaynAyarlari;
+                form.dgKimyasalListe.CurrentCell = form.dgKimyasalListe.Rows[6].Cells["KimyasalAd"];
+                form.btnKimyasalKaldir.PerformClick();
+
+                form.tabControlAna.SelectedTab = form.tabPageRapor;
+                FormHelper.Answering(() => form.btnRaporUret.PerformClick());
+                Add(form, "Ferric Chloride");
+
+                Assert.Equal("NaOCl", form.proje.TesisdekullanilacakOksidantTipiAd);
+                Assert.Equal(8, form.proje.KimyasalMaddeListe.Select(k => k.Id).Distinct().Count());
             }
         }
 

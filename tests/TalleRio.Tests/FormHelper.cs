@@ -81,6 +81,14 @@ namespace TalleRio.Tests
             }
         }
 
+        /// <summary>Types <paramref name="text"/> into a box key by key, as the keyboard hands it the characters.</summary>
+        public static void Type(TextBox box, string text)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char key in text)
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102 /* WM_CHAR */, (IntPtr)key, IntPtr.Zero) });
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).First();

@@ -19,6 +19,30 @@ namespace TalleRio.Tests
             Assert.Equal(20, proje.ToplamModulSayisi);
         }
 
+        [Fact]
+        public void CipWashesFollowTheIntervalInDays()
+        {
+            var proje = new Project { ModulTipi = 2, UretimSuyuDebisim3h = 100, GirisDebisim3h = 100, FiltrasyonAkiDegerilm2h = 60, SecilenUniteSayisi = 2, SecilenModulSayisiHerUniteIcin = 10, YikamaSikligigun = 15 };
+
+            decimal cipSuyu = proje.CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaSonrasi + proje.CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi;
+            Assert.Equal(2 * cipSuyu * 2, proje.BirAydaCIPYikamalarAlkaliAsidikIcinGerekliOlanSuMiktariYikamaSonrasi, 10); // two alkaline and acidic CIPs a month
+            Assert.Equal(2 * proje.CIPIslemSuresi * 2, proje.BirAydaCIPYikamalarAlkaliAsidikYikamalarIcinGeçenSureYikamaHaric);
+            decimal cipDisi = proje.BWOnYikamaSirasindaAttigiSu * proje.BirGundeYapabildigiTersYikamaSayisi / 24m
+                + proje.CEBOnYikamaSirasindaAttigiSu * (proje.BirAydaYapabilecegiAsidikCEBYikamaSayisi + proje.BirAydaYapabilecegiAlkalliCEBYikamaSayisi) / 30m / 24m;
+            Assert.Equal(cipDisi + proje.CIPOnYikamaSirasindaAttigiSu / 15m / 24m, proje.OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi, 10);
+        }
+
+        [Fact]
+        public void WashWaterWithoutChemicalsDrainsTheModulesOfItsOwnCase()
+        {
+            var proje = new Project { ModulTipi = 2, UretimSuyuDebisim3h = 100, GirisDebisim3h = 50, FiltrasyonAkiDegerilm2h = 60, SecilenUniteSayisi = 2, SecilenModulSayisiHerUniteIcin = 10 };
+            Assert.NotEqual(proje.HesaplananModulAdediYikamaHaric, proje.HesaplananModulAdediYikamaSonrasi);
+
+            decimal tersYikamaSuyu = proje.TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaSonrasi;
+            Assert.Equal(tersYikamaSuyu, proje.KimyasalliTersYikamaSirasindaAtilanKimyasalsizAtikSuMiktari1CEBYikamam3YikamaSonrasi);
+            Assert.Equal(2 * tersYikamaSuyu, proje.CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi, 10);
+        }
+
         [Theory]
         [InlineData(0, "")]
         [InlineData(1, "1-10")]
@@ -80,7 +104,7 @@ namespace TalleRio.Tests
             proje.HamSuKoagulantDozaji = 5;
 
             Assert.True(asit > 0);
-            Assert.Equal(2 * asit, proje.BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari);
+            Assert.Equal(2 * asit, proje.BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari, 20);
             Assert.Equal(2 * proje.BirGundeToplamTuketilenKoagulantMiktari, proje.AllSkidBirGundeToplamTuketilenKoagulantMiktari);
             Assert.True(proje.BirGundeToplamTuketilenKoagulantMiktari > 0);
         }

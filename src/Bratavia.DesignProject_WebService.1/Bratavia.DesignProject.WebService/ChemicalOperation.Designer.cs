@@ -140,7 +140,7 @@ namespace TalleRio
             this.txtKimyasalAd.Name = "txtKimyasalAd";
             this.txtKimyasalAd.Size = new System.Drawing.Size(221, 28);
             this.txtKimyasalAd.TabIndex = 35;
-            this.txtKimyasalAd.MaxLength = 8;
+            this.txtKimyasalAd.MaxLength = 32767;
             // 
             // btnVazgec
             // 

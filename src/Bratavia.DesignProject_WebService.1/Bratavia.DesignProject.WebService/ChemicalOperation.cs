@@ -2,6 +2,7 @@ using TalleRio.Components;
 using TalleRio.Entities;
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
@@ -143,7 +144,7 @@ namespace TalleRio
         {
             KimyasalMadde c = new KimyasalMadde();
             //oluşturacağı yeni kimyasal id sini belirliyorum
-            c.Id = form2.proje.KimyasalMaddeListe.Count + 1;
+            c.Id = form2.proje.KimyasalMaddeListe.Max(k => k.Id) + 1;
             c.KimyasalAd = txtKimyasalAd.Text;
             c.KimyasalTip = cmbKimyasalTipi.Text;
             c.TicariKonsantrasyon = decimal.Parse(nmrTicariKonsantrasyon.Value.ToString());

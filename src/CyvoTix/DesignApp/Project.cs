@@ -19,7 +19,7 @@ namespace TalleRio.Entities
 
                 return 0;
             }
-            set { KimyasalliTersYikamaPompaDebisiYikamaHaric = value; }
+            set { }
         }
         public decimal KimyasalliTersYikamaPompaDebisiYikamaSonrasi
         {
@@ -35,12 +35,12 @@ namespace TalleRio.Entities
                 if (ModulTipi == 5) return (decimal)KimyasalTersYikamaAkiDegerilm2h * ToplamModulSayisi * 80 / 1000;
                 return 0;
             }
-            set { KimyasalliTersYikamaPompaDebisiYikamaSonrasi = value; }
+            set { }
         }
         public decimal BirUniteIcinKimyasalliTersYikamaPompaDebisi
         {
             get { return Fnc9(this.KimyasalliTersYikamaPompaDebisiYikamaSonrasi, this.SecilenUniteSayisi); }
-            set { BirUniteIcinKimyasalliTersYikamaPompaDebisi = value; }
+            set { }
         }
         public decimal Fnc9(decimal _KimyasalliTersYikamaPompaDebisiYikamaSonrasi, long _SecilenUniteSayisi)
         {
@@ -49,7 +49,7 @@ namespace TalleRio.Entities
         public long IkiServis2TersYikamaArasiGecenSure
         {
             get { return Fnc10(OtomatikVanalarinAcmaKapamaSuresi, SantrifujPompalarinCalismayaBaslamaSuresi, OnYikamaSuresisn, TersYikamaAraligidakika, HavaileTersYikamaSuresisn, DrenajSuresisn, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn); }
-            set { IkiServis2TersYikamaArasiGecenSure = value; }
+            set { }
         }
         public long Fnc10(long _OtomatikVanalarinAcmaKapamaSuresi,long _SantrifujPompalarinCalismayaBaslamaSuresi,long _OnYikamaSuresisn,long _TersYikamaAraligidakika,long _HavaileTersYikamaSuresisn,long _DrenajSuresisn,long _BirinciTersYikamaSuresisn,long _IkinciTersYikamaSuresisn)
         {
@@ -58,7 +58,7 @@ namespace TalleRio.Entities
         public long BirTersYikamaSuresiToplamSure
         {
             get { return Fnc11(IkiServis2TersYikamaArasiGecenSure, TersYikamaAraligidakika); }
-            set { BirTersYikamaSuresiToplamSure = value; }
+            set { }
         }
         public long Fnc11(long _IkiServis2TersYikamaArasiGecenSure, long _TersYikamaAraligidakika)
         {
@@ -67,7 +67,7 @@ namespace TalleRio.Entities
         public long IkiServis2TersYikamaArasiUretimSuresi
         {
             get { return Fnc12(IkiServis2TersYikamaArasiGecenSure, BirTersYikamaSuresiToplamSure); }
-            set { IkiServis2TersYikamaArasiUretimSuresi = value; }
+            set { }
         }
         public long Fnc12(long _IkiServis2TersYikamaArasiGecenSure, long _BirTersYikamaSuresiToplamSure)
         {
@@ -76,7 +76,7 @@ namespace TalleRio.Entities
         public long BirinciCEBIslemSuresi
         {
             get { return Fnc13(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,KimyasalIcindeBeklemeSuresidakika,HavaileTersYikamaSuresisn); }
-            set { BirinciCEBIslemSuresi = value; }
+            set { }
         }
         public long Fnc13(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _KimyasalIcindeBeklemeSuresidakika, long _HavaileTersYikamaSuresisn)
         {
@@ -85,7 +85,7 @@ namespace TalleRio.Entities
         public long CIPIslemSuresi
         {
             get { return Fnc14(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,HavaileTersYikamaSuresisn,YikamaSuresidakika); }
-            set { CIPIslemSuresi = value; }
+            set { }
         }
         public long Fnc14(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HavaileTersYikamaSuresisn, long _YikamaSuresidakika)
         {
@@ -94,7 +94,7 @@ namespace TalleRio.Entities
         public decimal TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaHaric
         {
             get { return Fnc15(TersYikamaPompaDebisiYikamaHaric, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn, HesaplananModulAdediYikamaHaric, DrenajSuresisn, OnYikamaDebisim3hadetmodul, OnYikamaSuresisn); }
-            set { TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaHaric = value; }
+            set { }
         }
         private decimal Fnc15(decimal _TersYikamaPompaDebisiYikamaHaric, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HesaplananModulAdediYikamaHaric, long _DrenajSuresisn, decimal _OnYikamaDebisim3hadetmodul, long _OnYikamaSuresisn)
         {
@@ -103,47 +103,47 @@ namespace TalleRio.Entities
         public decimal TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaSonrasi
         {
             get { return (TersYikamaPompaDebisiYikamaSonrasi * BirinciTersYikamaSuresisn / 3600) + (TersYikamaPompaDebisiYikamaSonrasi * IkinciTersYikamaSuresisn / 3600) + (HesaplananModulAdediYikamaSonrasi * DrenajSuresisn * 0.01M / 1000) + (OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaSonrasi * OnYikamaSuresisn / 3600); }
-            set { TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaSonrasi = value; }
+            set { }
         }
         public decimal BWOnYikamaSirasindaAttigiSu
         {
             get { return OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaSonrasi * OnYikamaSuresisn / 3600; }
-            set { BWOnYikamaSirasindaAttigiSu = value; }
+            set { }
         }
         public decimal KimyasalliTersYikamaSirasindaAtilanKimyasalliAtikSuMiktari1CEBYikamam3YikamaHaric
         {
             get { return (KimyasalliTersYikamaPompaDebisiYikamaHaric * BirinciTersYikamaSuresisn / 3600) + (KimyasalliTersYikamaPompaDebisiYikamaHaric * IkinciTersYikamaSuresisn / 3600) + (HesaplananModulAdediYikamaHaric * DrenajSuresisn * 0.01M / 1000); }
-            set { KimyasalliTersYikamaSirasindaAtilanKimyasalliAtikSuMiktari1CEBYikamam3YikamaHaric = value; }
+            set { }
         }
         public decimal KimyasalliTersYikamaSirasindaAtilanKimyasalliAtikSuMiktari1CEBYikamam3YikamaSonrasi
         {
             get { return (KimyasalliTersYikamaPompaDebisiYikamaSonrasi * BirinciTersYikamaSuresisn / 3600) + (KimyasalliTersYikamaPompaDebisiYikamaSonrasi * IkinciTersYikamaSuresisn / 3600) + (SecilenModulSayisiHerUniteIcin * DrenajSuresisn * 0.01M / 1000); }
-            set { KimyasalliTersYikamaSirasindaAtilanKimyasalliAtikSuMiktari1CEBYikamam3YikamaSonrasi = value; }
+            set { }
         }
         public decimal KimyasalliTersYikamaSirasindaAtilanKimyasalsizAtikSuMiktari1CEBYikamam3YikamaHaric
         {
             get { return (TersYikamaPompaDebisiYikamaHaric * BirinciTersYikamaSuresisn / 3600) + (TersYikamaPompaDebisiYikamaHaric * IkinciTersYikamaSuresisn / 3600) + (HesaplananModulAdediYikamaHaric * DrenajSuresisn * 0.01M / 1000) + (OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaHaric * OnYikamaSuresisn / 3600); }
-            set { KimyasalliTersYikamaSirasindaAtilanKimyasalsizAtikSuMiktari1CEBYikamam3YikamaHaric = value; }
+            set { }
         }
         public decimal KimyasalliTersYikamaSirasindaAtilanKimyasalsizAtikSuMiktari1CEBYikamam3YikamaSonrasi
         {
-            get { return (TersYikamaPompaDebisiYikamaSonrasi * BirinciTersYikamaSuresisn / 3600) + (TersYikamaPompaDebisiYikamaSonrasi * IkinciTersYikamaSuresisn / 3600) + (HesaplananModulAdediYikamaHaric * DrenajSuresisn * 0.01M / 1000) + (OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaSonrasi * OnYikamaSuresisn / 3600); }
-            set { KimyasalliTersYikamaSirasindaAtilanKimyasalsizAtikSuMiktari1CEBYikamam3YikamaSonrasi = value; }
+            get { return (TersYikamaPompaDebisiYikamaSonrasi * BirinciTersYikamaSuresisn / 3600) + (TersYikamaPompaDebisiYikamaSonrasi * IkinciTersYikamaSuresisn / 3600) + (HesaplananModulAdediYikamaSonrasi * DrenajSuresisn * 0.01M / 1000) + (OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaSonrasi * OnYikamaSuresisn / 3600); }
+            set { }
         }
         public decimal CEBOnYikamaSirasindaAttigiSu
         {
             get { return 1.75M; }
-            set { CEBOnYikamaSirasindaAttigiSu = value; }
+            set { }
         }
         public decimal CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaHaric
         {
             get { return (decimal)HesaplananModulAdediYikamaHaric * 100 / 1000; }
-            set { CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaHaric = value; }
+            set { }
         }
         public decimal CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaSonrasi
         {
             get { return (decimal)ToplamModulSayisi * 100 / 1000; }
-            set { CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaSonrasi = value; }
+            set { }
         }
     }
 }

@@ -1145,7 +1145,7 @@ namespace TalleRio
             this.nmrYikamaSikligigun.Location = new System.Drawing.Point(390, 54);
             this.nmrYikamaSikligigun.Size = new System.Drawing.Size(160, 22);
             this.nmrYikamaSikligigun.Maximum = 3650;
-            this.nmrYikamaSikligigun.Minimum = 0;
+            this.nmrYikamaSikligigun.Minimum = 1;
             this.nmrYikamaSikligigun.DecimalPlaces = 0;
             this.nmrYikamaSikligigun.ThousandsSeparator = false;
             this.nmrYikamaSikligigun.Name = "nmrYikamaSikligigun";

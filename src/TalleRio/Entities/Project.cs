@@ -17,7 +17,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaHaric = value;
             }
         }
         public decimal CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi
@@ -27,13 +26,12 @@ namespace TalleRio.Entities
             {
                 return TersYikamaPompaDebisiYikamaSonrasi * BirinciTersYikamaSuresisn / 3600m * 2m
                      + TersYikamaPompaDebisiYikamaSonrasi * IkinciTersYikamaSuresisn / 3600m * 2m
-                     + HesaplananModulAdediYikamaHaric * DrenajSuresisn * 0.01m / 1000m * 2m
+                     + HesaplananModulAdediYikamaSonrasi * DrenajSuresisn * 0.01m / 1000m * 2m
                      + OnYikamaDebisim3hadetmodul * HesaplananModulAdediYikamaSonrasi * OnYikamaSuresisn / 3600m * 2m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi = value;
             }
         }
 
@@ -48,7 +46,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                CIPOnYikamaSirasindaAttigiSu = value;
             }
         }
         public decimal CIPYikamaPompaDebisi
@@ -61,7 +58,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                CIPYikamaPompaDebisi = value;
             }
         }
         public decimal BirAydaIhtiyacDuyulanUretimMiktarim3ay
@@ -74,7 +70,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaIhtiyacDuyulanUretimMiktarim3ay = value;
             }
         }
         public long BirAydaYapabilecegiAlkalliCEBYikamaSayisi
@@ -87,7 +82,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaYapabilecegiAlkalliCEBYikamaSayisi = value;
             }
         }
         public long BirAydaYapabilecegiAsidikCEBYikamaSayisi
@@ -100,7 +94,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaYapabilecegiAsidikCEBYikamaSayisi = value;
             }
         }
         public long BirAydaAlkaliCEBYikamalarIcinGecenSureAyYikamaSuresi
@@ -113,7 +106,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAlkaliCEBYikamalarIcinGecenSureAyYikamaSuresi = value;
             }
         }
         public long BirAydaAsidikCEBYikamalarIcinGecenSure
@@ -126,7 +118,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAsidikCEBYikamalarIcinGecenSure = value;
             }
         }
         public decimal BirAydaAsidikCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaHaric
@@ -139,7 +130,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAsidikCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaHaric = value;
             }
         }
 
@@ -153,7 +143,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAsidikCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaSonrasi = value;
             }
         }
         public decimal BirAydaAlkaliCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaHaric
@@ -166,7 +155,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAlkaliCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaHaric = value;
             }
         }
         public decimal BirAydaAlkaliCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaSonrasi
@@ -179,7 +167,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaAlkaliCEBYikamalarIcinGerekliOlanSuMiktarim3YikamaSonrasi = value;
             }
         }
         public decimal ToplamCEBYikamalardanSaatlikAtilanSuMiktariYikamaHaric
@@ -192,7 +179,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamCEBYikamalardanSaatlikAtilanSuMiktariYikamaHaric = value;
             }
         }
 
@@ -206,7 +192,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamCEBYikamalardanSaatlikAtilanSuMiktariYikamaSonrasi = value;
             }
         }
         public decimal BirAydaCIPYikamalarAlkaliAsidikIcinGerekliOlanSuMiktariYikamaHaric
@@ -214,12 +199,11 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (YikamaSikligigun / 30L) * (CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaHaric + CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaHaric) * 2m;
+                return (30m / YikamaSikligigun) * (CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaHaric + CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaHaric) * 2m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaCIPYikamalarAlkaliAsidikIcinGerekliOlanSuMiktariYikamaHaric = value;
             }
         }
         public decimal BirAydaCIPYikamalarAlkaliAsidikIcinGerekliOlanSuMiktariYikamaSonrasi
@@ -227,12 +211,11 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (YikamaSikligigun / 30L) * (CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaSonrasi + CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi) * 2m;
+                return (30m / YikamaSikligigun) * (CIPYikamaSirasindaAtilanKimyasalliAtikSuMiktariYikamaSonrasi + CIPYikamaSirasindaAtilanKimyasalsizAtikSuMiktariYikamaSonrasi) * 2m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaCIPYikamalarAlkaliAsidikIcinGerekliOlanSuMiktariYikamaSonrasi = value;
             }
         }
 
@@ -241,12 +224,11 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (YikamaSikligigun / 30L) * CIPIslemSuresi * 2L;
+                return (long)((30m / YikamaSikligigun) * CIPIslemSuresi * 2L);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaCIPYikamalarAlkaliAsidikYikamalarIcinGeçenSureYikamaHaric = value;
             }
         }
         public decimal ToplamCIPYikamalardanSaatlikAtilanSuMiktariYikamaHaric
@@ -259,7 +241,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamCIPYikamalardanSaatlikAtilanSuMiktariYikamaHaric = value;
             }
         }
         public decimal ToplamCIPYikamalardanSaatlikAtilanSuMiktariYikamaSonrasi
@@ -272,7 +253,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamCIPYikamalardanSaatlikAtilanSuMiktariYikamaSonrasi = value;
             }
         }
         public long BirAydaCEBVeCIPYikamalarSonrasindaIsletmeIcinGeriyeKalanSure
@@ -285,7 +265,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaCEBVeCIPYikamalarSonrasindaIsletmeIcinGeriyeKalanSure = value;
             }
         }
         public decimal BirAydaToplamYapabilecegiTersYikamaSayisi
@@ -298,7 +277,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaToplamYapabilecegiTersYikamaSayisi = value;
             }
         }
         public decimal BirGundeYapabildigiTersYikamaSayisi
@@ -311,7 +289,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirGundeYapabildigiTersYikamaSayisi = value;
             }
         }
         public decimal BirAydaTersYikamalarIcinGecenSure
@@ -324,7 +301,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaTersYikamalarIcinGecenSure = value;
             }
         }
         public decimal BirAydaTersYikamalarIcinAttigiSuMiktariYikamaHaric
@@ -337,7 +313,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaTersYikamalarIcinAttigiSuMiktariYikamaHaric = value;
             }
         }
         public decimal BirAydaTersYikamalarIcinAttigiSuMiktariYikamaSonrasi
@@ -350,7 +325,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaTersYikamalarIcinAttigiSuMiktariYikamaSonrasi = value;
             }
         }
         public decimal OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi
@@ -361,12 +335,11 @@ namespace TalleRio.Entities
                 return BWOnYikamaSirasindaAttigiSu * BirGundeYapabildigiTersYikamaSayisi / 24m
                     + CEBOnYikamaSirasindaAttigiSu * (BirAydaYapabilecegiAsidikCEBYikamaSayisi / 30m) / 24m
                     + CEBOnYikamaSirasindaAttigiSu * (BirAydaYapabilecegiAlkalliCEBYikamaSayisi / 30m) / 24m
-                    + CIPOnYikamaSirasindaAttigiSu * (YikamaSikligigun / 20m) / 24m;
+                    + CIPOnYikamaSirasindaAttigiSu * (30m / YikamaSikligigun / 30m) / 24m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi = value;
             }
         }
         public decimal TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaHaric
@@ -379,7 +352,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaHaric = value;
             }
         }
         public decimal TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaSonrasi
@@ -392,7 +364,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaSonrasi = value;
             }
         }
         public decimal ToplamYikamalarSirasinda1AydaAtilanSuMiktariYikamaHaric
@@ -405,7 +376,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamYikamalarSirasinda1AydaAtilanSuMiktariYikamaHaric = value;
             }
         }
         public decimal ToplamYikamalarSirasinda1AydaAtilanSuMiktariYikamaSonrasi
@@ -418,7 +388,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamYikamalarSirasinda1AydaAtilanSuMiktariYikamaSonrasi = value;
             }
         }
         public decimal ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaHaric
@@ -431,7 +400,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaHaric = value;
             }
         }
         public decimal ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaSonrasi
@@ -444,7 +412,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaSonrasi = value;
             }
         }
         public decimal BirAydaToplamYikamalarSonrasindaUretimIcinKalanSureSnAy
@@ -457,7 +424,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirAydaToplamYikamalarSonrasindaUretimIcinKalanSureSnAy = value;
             }
         }
         public decimal BirSaatteUretimYapabildigiSure
@@ -470,7 +436,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirSaatteUretimYapabildigiSure = value;
             }
         }
         public decimal BirGündeUretimYapabildigiSure
@@ -483,7 +448,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirGündeUretimYapabildigiSure = value;
             }
         }
         public decimal BirSaatteBeslenmesiGerekenSuMiktari
@@ -496,7 +460,6 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                BirSaatteBeslenmesiGerekenSuMiktari = value;
             }
         }
         public decimal IsletmeAkiDegeri
@@ -504,7 +467,7 @@ namespace TalleRio.Entities
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return NewMethod_IsletmeAkiDegeri(ModulTipi); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { IsletmeAkiDegeri = value; }
+            set { }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace TalleRio.Entities
 
         public decimal AllSkidBirGundeToplamTuketilenAlkaliMiktari {
             get =>   BirGundeCEBYikamadaTuketilenAlkaliMiktari*Convert.ToDecimal(SecilenUniteSayisi);
-            set => AllSkidBirGundeToplamTuketilenAlkaliMiktari = value;
+            set { }
         }
 
 
@@ -20,25 +20,25 @@ namespace TalleRio.Entities
         public decimal BirGundeToplamTuketilenKoagulantMiktari
         {
             get => BirGundeHamSuBeslemeSirasındaTuketilenKoagulantMiktari;
-            set => BirGundeToplamTuketilenKoagulantMiktari = value;
+            set { }
         }
 
 
         public decimal AllSkidBirGundeToplamTuketilenKoagulantMiktari
         {
             get => BirGundeHamSuBeslemeSirasındaTuketilenKoagulantMiktari * Convert.ToDecimal(SecilenUniteSayisi);
-            set => AllSkidBirGundeToplamTuketilenKoagulantMiktari = value;
+            set { }
         }
 
         public decimal H159
         {
             get => Convert.ToDecimal(SecilenModulSayisiHerUniteIcin) ;
-            set => H159 = value;
+            set { }
         }
         public decimal H160
         {
             get => Convert.ToDecimal(DizaynSicaklikDegeriC);
-            set => H160 = value;
+            set { }
         }
 
 
@@ -111,7 +111,7 @@ namespace TalleRio.Entities
 
                 return (decimal)0.25 + q + e;
             }
-            set => TersYikamaGirmesiIcinOlusacakFarkBasinci = value;
+            set { }
         }
 
 
@@ -119,7 +119,7 @@ namespace TalleRio.Entities
         public decimal GerekliOlanMinUretimTankiKapasitesi
         {
             get => BirSaatteBeslenmesiGerekenSuMiktari - UretimSuyuDebisim3h + ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaHaric;
-            set => GerekliOlanMinUretimTankiKapasitesi = value;
+            set { }
         }
 
         public decimal OperationEfficency
@@ -130,7 +130,7 @@ namespace TalleRio.Entities
                 return (decimal)Math.Round(UretimSuyuDebisim3h / (UretimSuyuDebisim3h + Sum +
                      TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaSonrasi) * 100, 2);
             }
-            set => OperationEfficency = value;
+            set { }
         }
 
     }
