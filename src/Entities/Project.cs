@@ -1,399 +1,160 @@
-using System.Collections.Generic;
-
 namespace TalleRio.Entities
 {
-    partial class Project
+    using System;
+    using System.Collections.Generic;
+    using TalleRio.Components;
+
+    internal partial class Project
     {
-        /// <summary>
-        /// Modul tipi
-        /// </summary>
-        public int ModulTipi { get; set; }
-        /// <summary>
-        /// Üretim suyu debisi
-        /// </summary>
-        public decimal UretimSuyuDebisim3h { get; set; }
-        /// <summary>
-        /// Ters yikama hava debisi
-        /// </summary>
-        public long TersYikamaHavaDebisiNm3h { get; set; }
-        /// <summary>
-        /// Ham suyu Asit Dozajı
-        /// </summary>
-        public decimal HamSuAsitDozaji { get; set; }
-        /// <summary>
-        /// Ham suyu Oksidan Dozajı
-        /// </summary>
-        public decimal HamSuOksidantDozaji { get; set; }
-        /// <summary>
-        /// Ham suyu Koagulant Dozajı
-        /// </summary>
-        public decimal HamSuKoagulantDozaji { get; set; }
-        /// <summary>
-        /// Seçilecek ters yıkama oksidant miktarı
-        /// </summary>
-        public decimal TersYikamaSirasindaOksidantDozaji { get; set; }
-        /// <summary>
-        /// Önfiltrasyon'un  Çalışma Verimi
-        /// </summary>
-        public decimal OnFiltreCalısmaVerimi { get; set; }
-        /// <summary>
-        /// Seçilen ünite sayısı
-        /// </summary>
-        public long SecilenUniteSayisi { get; set; }
-        /// <summary>
-        /// her ünite için seçilen modül sayısı
-        /// </summary>
-        public long SecilenModulSayisiHerUniteIcin { get; set; }
-        /// <summary>
-        /// Kimyasal madde listesi
-        /// </summary>
-        public List<TalleRio.Components.KimyasalMadde> KimyasalMaddeListe { get; set; }
-        /// <summary>
-        /// 1.Ters Yıkama Süresi (Sn)
-        /// </summary>
-        public long BirinciTersYikamaSuresisn { get; set; }
-        /// <summary>
-        /// 2.Ters Yıkama Süresi (Sn)
-        /// </summary>
-        public long IkinciTersYikamaSuresisn { get; set; }
-        /// <summary>
-        /// Tesiste kullanılacak asit tipi dozaj
-        /// </summary>
-        public decimal TesisdekullanilacakAsitTipiDozaj { get; set; }
-        /// <summary>
-        /// Tesiste kullanılacak alkali tipi dozaj
-        /// </summary>
-        public decimal TesisdekullanilacakAlkaliTipiDozaj { get; set; }
+        public int LisansDurum { get; set; }
 
+        #region Rapor
+        public string RaporHazirlayan { get; set; }
+        public string SirketAd { get; set; }
+        public string ProjeAd { get; set; }
+        public DateTime ProjeTarihi { get; set; }
+        public string TeklifNumarasi { get; set; }
+        public string ProjeYorum { get; set; }
+        #endregion
+
+        #region Besleme Suyu Parametreleri
+
+        public int BeslemeSuyuTipi { get; set; }
+        public string BeslemeSuyuTipiAd { get; set; }
+        public string BeslemeSuyuBulaniklikNTU { get; set; }
+        public string BeslemeSuyuAskidaKatiMaddemgl { get; set; }
+        public string BeslemeSuyuTOCmgl { get; set; }
+        public decimal BeslemeSuyuSerlikDegerimglCaCO3 { get; set; }
+        public decimal BeslemeSuyuBikarbonatDegeriHCO3mgl { get; set; }
         /// <summary>
-        /// Brüt Akı
+        /// Sıcaklık en düşük sıcaklık olarak alınmalıdır.
         /// </summary>
-        public decimal BrutAki
-        {
-            get { return NewMethod_BrutNetAkiDegeri(HamGirisSuyuDebisi - OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi); }
-            set { }
-        }
-        /// <summary>
-        /// Net Akı
-        /// </summary>
-        public decimal NetAki
-        {
-            get { return NewMethod_BrutNetAkiDegeri(UretimSuyuDebisim3h); }
-            set { }
-        }
+        public long DizaynSicaklikDegeriC { get; set; }
+
+        #endregion
 
 
-        public decimal AverageFlow
-        {
-            get { return UretimSuyuDebisim3h * (UretimSuyuDebisim3h / ((HamGirisSuyuDebisi / OnFiltreCalısmaVerimi) * 100)); }
-            set { }
-        }
 
-        /// <summary>
-        /// Anlık
-        /// </summary>
-        public decimal InstantFlow
-        {
-            get { return ((IsletmeAkiDegeri * ToplamModulSayisi * ToplamMembranAlan) / 1000); }
-            set { }
-        }
+        #region Akışlar ve Diğer Parametreler
+        public decimal GirisDebisim3h { get; set; }
+        public decimal Debim3h { get; set; }
+        public int Debim3hTip { get; set; }
+        public decimal FiltrasyonAkiDegerilm2h { get; set; }
+        public decimal TersYikamaAkiDegerilm2h { get; set; }
+        public decimal OnYikamaDebisim3hadetmodul { get; set; }
+        public long KimyasalTersYikamaAkiDegerilm2h { get; set; }
+        public decimal UretimSuyuBasincibar { get; set; }
 
+        public long TersYikamaAraligidakika { get; set; }
+        public long HavaileYikamaAraligidakika { get; set; }
 
-        private decimal NewMethod_IsletmeAkiDegeri(int ModulTipi)
-        {
-            switch (ModulTipi)
-            {
-                case 0: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 70);
-                case 1: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 35);
-                case 2: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 80);
-                case 3: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 20);
-                case 4: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 10);
-                case 5: return (BirSaatteBeslenmesiGerekenSuMiktari * 1000) / (ToplamModulSayisi * 80);
-                default: return 0;
-            }
-    
-        }
-        
-        public decimal NewMethod_BrutNetAkiDegeri(decimal debi)
-        {
-           return  (debi / ToplamMembranAlan) * 1000;
-        }
-        /// <summary>
-        /// Ham Giriş Suyu (m3/h)
-        /// </summary>
-        public decimal HamGirisSuyuDebisi
-        {
-            get { return UretimSuyuDebisim3h + ToplamYikamalarIcinIhtiyacDuyulanSuBeslemesiM3HYikamaSonrasi; }
-            set { }
-        }
-        /// <summary>
-        /// Beslenmesi Gereken Hava Miktarı
-        /// </summary>
-        public decimal BeslenmesiGerekenHavaIhtiyaci
-        {
-            get { return SecilenModulSayisiHerUniteIcin * TersYikamaHavaDebisiNm3h; }
-            set { }
-        }
-        /// <summary>
-        /// CEB Yikama Asit Dozaj Pompası Debisi m3/saat
-        /// </summary>
-        public decimal CEBYikamaAsitDozajPompaDebisi
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 0);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / (Temizlikmaddesi.TicariKonsantrasyon / 100));
-            }
-            set { }
-        }
+        public int HamSuAsitDozajiVarYok { get; set; }
+        public int HamSuOksidantDozajiVarYok { get; set; }
 
-        /// <summary>
-        /// CEB Yikama Asit Dozaj Pompası Debisi Yoğunluk kg/dm3
-        /// </summary>
-        public decimal CEBYikamaAsitDozajPompaDebisiYogunluk
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 0);
-                return (((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk)));
-            }
-            set { }
-        }
-        public decimal CEBYikamaAlkaliDozajPompasi
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-         el.TemizlikMaddeTipi == 1);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
-                    (Temizlikmaddesi.TicariKonsantrasyon / 100));
-            }
-            set { }
-        }
-        public decimal CEBYikamaAlkaliDozajPompasiYogunluk
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-      el.TemizlikMaddeTipi == 1);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
-                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
-            }
-            set { }
-        }
-        public decimal CEBYikamaOksidantDozajPompaDebisi
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 2);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
-                    (Temizlikmaddesi.TicariKonsantrasyon / 100));
-            }
-            set { }
-        }
-        public decimal CEBYikamaOksidantDozajPompaDebisiYogunluk
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 2);
-                return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
-                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
-            }
-            set { }
-        }
-        public decimal HamSuBeslemesiSirasindaDozajlanacakAsitMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 0);
-                return ((HamGirisSuyuDebisi * 1000) * HamSuAsitDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
-            }
-            set { }
-        }
-        public decimal HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-   el.TemizlikMaddeTipi == 2);
-                return ((HamGirisSuyuDebisi * 1000) * HamSuOksidantDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
-            }
-            set { }
-        }
-        public decimal HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-    el.TemizlikMaddeTipi == 3);
-                return ((HamGirisSuyuDebisi * 1000) * HamSuKoagulantDozaji * 0.000001M) /
-                    ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
-            }
-            set { }
-        }
-        public decimal TersYikamaSirasindaBWDozajlanacakOksidatMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                    el.TemizlikMaddeTipi == 2);
-                return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
-                    TersYikamaSirasindaOksidantDozaji * 0.000001M) / (Temizlikmaddesi.TicariKonsantrasyon / 100);
-            }
-            set { }
-        }
-        public decimal TersYikamaSirasindaBWDozajlanacakOksidatMiktariYogunluk
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-              el.TemizlikMaddeTipi == 2);
-                return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
-                   TersYikamaSirasindaOksidantDozaji * 0.000001M) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
-            }
-            set { }
-        }
+        #endregion
 
-        public decimal BirKimyasalYikamadaCEBTuketilenAsitMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-    el.TemizlikMaddeTipi == 0);
-                return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAsitDozajPompaDebisi / 3600));
-            }
-            set { }
-        }
-        public decimal BirKimyasalYikamadaCEBTuketilenAlkaliMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-          el.TemizlikMaddeTipi == 1);
-                return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAlkaliDozajPompasi / 3600));
-            }
-            set { }
-        }
-        public decimal BirKimyasalYikamadaCEBTuketilenOksidantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 2);
-                return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaOksidantDozajPompaDebisi / 3600));
-            }
-            set { }
-        }
+        #region Tesis Diğer Parametreler & Kimyasal Madde Tipleri
 
 
-        public decimal BirGundeCEBYikamadaTuketilenAsitMiktari
+
+        public List<DateTime> Gunler { get; set; }
+        public string KaliteIyilestirici { get; set; }
+        public string BakterisitHidrojenPeroksit { get; set; }
+        public string BakterisitSodyumBisulfit { get; set; }
+        public string DezenfektanIzopropilalkol { get; set; }
+        #endregion
+
+
+
+        #region Default Constructor
+        internal Project()
         {
-            get { return (BirAydaYapabilecegiAsidikCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenAsitMiktari; }
-            set { }
-        }
-        public decimal BirGundeCEBYikamadaTuketilenAlkaliMiktari
-        {
-            get { return (BirAydaYapabilecegiAlkalliCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenAlkaliMiktari; }
-            set { }
-        }
-        public decimal BirGundeCEBYikamadaTuketilenOksidantMiktari
-        {
-            get { return (BirAydaYapabilecegiAlkalliCEBYikamaSayisi / 30M) * BirKimyasalYikamadaCEBTuketilenOksidantMiktari; }
-            set { }
-        }
-        public decimal BirGundeTersYikamalardaBWTuketilenOksidantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-     el.TemizlikMaddeTipi == 2);
-                return (BirGundeYapabildigiTersYikamaSayisi *
-                    TersYikamaSirasindaBWDozajlanacakOksidatMiktari * (BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn)) / 3600;
-            }
-            set { }
-        }
-        public decimal BirGundeHamSuBeslemeSirasındaTuketilenKoagulantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                 el.TemizlikMaddeTipi == 3);
-                return HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari * BirGündeUretimYapabildigiSure;
-            }
-            set { }
-        }
-        public decimal BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                el.TemizlikMaddeTipi == 0);
-                return HamSuBeslemesiSirasindaDozajlanacakAsitMiktari * BirGündeUretimYapabildigiSure;
-            }
-            set { }
-        }
-        public decimal BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari
-        {
-            get
-            {
-                var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-          el.TemizlikMaddeTipi == 2);
-                return HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari * BirGündeUretimYapabildigiSure;
-            }
-            set { }
-        }
-        public decimal BirGundeToplamTuketilenAsitMiktari
-        {
-            get
-            {
-                return BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari + BirGundeCEBYikamadaTuketilenAsitMiktari;
-            }
-            set { }
+            Provider provider = new Provider();
+
+            #region Besleme Suyu Parametreleri
+
+            this.BeslemeSuyuTipi = 1;
+            this.BeslemeSuyuBulaniklikNTU = "<1";
+            this.BeslemeSuyuAskidaKatiMaddemgl = "<1";
+            this.BeslemeSuyuTOCmgl = "<1";
+            this.BeslemeSuyuSerlikDegerimglCaCO3 = 1;
+            this.BeslemeSuyuBikarbonatDegeriHCO3mgl = 1;
+            this.DizaynSicaklikDegeriC = 20;
+
+            #endregion
+
+            #region Akışlar ve diğer parametreler
+
+            this.ModulTipi = 0;
+            this.UretimSuyuDebisim3h = 142.5M;
+            this.GirisDebisim3h = 150;
+            this.Debim3h = 150;
+            this.Debim3hTip = 0;
+            this.FiltrasyonAkiDegerilm2h = 60;
+            this.TersYikamaAkiDegerilm2h = 120;
+
+            this.TersYikamaHavaDebisiNm3h = 12;
+            this.OnYikamaDebisim3hadetmodul = 2.5M;
+            this.KimyasalTersYikamaAkiDegerilm2h = 60;
+            this.UretimSuyuBasincibar = 0.5M;
+            this.TersYikamaAraligidakika = 30;
+            this.HavaileYikamaAraligidakika = 30;
+
+            this.HamSuAsitDozajiVarYok = 0;
+            this.HamSuOksidantDozajiVarYok = 0;
+            this.HamSuKoagulantDozajiVarYok = 0;
+            this.TersYikamaSirasindaOksidantDozajiVarYok = 0;
+
+            this.OnFiltreElekAraligi = 100;
+            this.OnFiltreCalısmaVerimi = 100;
+            this.CrossYuzde = 0;
+            this.DeadEndCrossFlow = 0;
+            #endregion
+
+
+            #region Tesis Diğer Parametreler & Kimyasal Madde Tipleri
+
+            this.SecilenUniteSayisi = 1;
+            this.SecilenModulSayisiHerUniteIcin = 0;
+            this.KimyasalMaddeListe = provider.KimyasalMaddeGetir();
+            this.OtomatikVanalarinAcmaKapamaSuresi = 10;
+            this.SantrifujPompalarinCalismayaBaslamaSuresi = 10;
+            this.MaliyetHesabiGoster = 0;
+            this.NetGrossAkiGoster = 0;
+
+            this.KimyasalStokSuresigun = 30;
+            this.HavaileTersYikamaSuresisn = 30;
+            this.DrenajSuresisn = 20;
+            this.BirinciTersYikamaSuresisn = 30;
+            this.IkinciTersYikamaSuresisn = 30;
+            this.OnYikamaSuresisn = 30;
+            this.AlkaliYikamaSikligisaat = 10;
+            this.AsidikYikamaSikligisaat = 72;
+            this.KimyasalIcindeBeklemeSuresidakika = 10;
+            this.YikamaKapasitesim3hmodul = 1.5M;
+            this.YikamaSikligigun = 365;
+            this.YikamaSuresidakika = 120;
+            this.TesisdekullanilacakAsitTipi = 1;
+            this.TesisdekullanilacakAsitTipiAd = "Sitrik Asit";
+            this.TesisdekullanilacakAsitTipiDozaj = 1000;
+            this.TesisdekullanilacakAsitTipiKonsantrasyon = 30;
+            this.TesisdekullanilacakAlkaliTipi = 3;
+            this.TesisdekullanilacakAlkaliTipiAd = "NaOH";
+            this.TesisdekullanilacakAlkaliTipiDozaj = 500;
+            this.TesisdekullanilacakAlkaliTipiKonsantrasyon = 46;
+            this.TesisdekullanilacakOksidantTipi = 4;
+            this.TesisdekullanilacakOksidantTipiAd = "NaOCl";
+            this.TesisdekullanilacakOksidantTipiDozaj = 1000;
+            this.TesisdekullanilacakOksidantTipiKonsantrasyon = 12;
+            this.TesisdekullanilacakKoagulantTipi = 6;
+            this.TesisdekullanilacakKoagulantTipiAd = "FeCl3";
+            this.TesisdekullanilacakKoagulantTipiKonsantrasyon = 17;
+
+            #endregion
         }
 
-        public decimal AllSkidBirGundeToplamTuketilenAsitMiktari
-        {
-            get
-            {
-                return (BirGundeHamSuBeslemeSirasindaTuketilenAsitMiktari
-                    + BirGundeCEBYikamadaTuketilenAsitMiktari) * SecilenUniteSayisi;
-            }
-            set { }
-        }
-        public decimal BirGundeToplamTuketilenOksidantMiktari
-        {
-            get
-            {
-                return BirGundeTersYikamalardaBWTuketilenOksidantMiktari
-                    + BirGundeCEBYikamadaTuketilenOksidantMiktari + BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari;
-            }
-            set { }
-        }
+        #endregion
 
-        public decimal AllSkidBirGundeToplamTuketilenOksidantMiktari
-        {
-            get
-            {
-                return (BirGundeTersYikamalardaBWTuketilenOksidantMiktari +
-                    BirGundeCEBYikamadaTuketilenOksidantMiktari + BirGundeHamSuBeslemeSirasindaTuketilenOksidantMiktari) * SecilenUniteSayisi;
-            }
-            set { }
-        }
-        public decimal BirGundeToplamTuketilenAlkaliMiktari
-        {
-            get
-            {
-                return BirGundeCEBYikamadaTuketilenAlkaliMiktari;
-            }
-            set { }
-        }
 
     }
 }
