@@ -70,7 +70,7 @@ namespace TalleRio.Entities
         /// </summary>
         public decimal BrutAki
         {
-            get { return NewMethod_BrutNetAkiDegeri(HamGirisSuyuDebisi - OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi); }
+            get { return BrutNetAkiDegeriHesapla(HamGirisSuyuDebisi - OnYikamaIcinAttigiSaatlikSuMiktariYikamaSonrasi); }
             set { }
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace TalleRio.Entities
         /// </summary>
         public decimal NetAki
         {
-            get { return NewMethod_BrutNetAkiDegeri(UretimSuyuDebisim3h); }
+            get { return BrutNetAkiDegeriHesapla(UretimSuyuDebisim3h); }
             set { }
         }
 
@@ -99,7 +99,7 @@ namespace TalleRio.Entities
         }
 
 
-        private decimal NewMethod_IsletmeAkiDegeri(int ModulTipi)
+        private decimal IsletmeAkiDegeriHesapla(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -114,7 +114,7 @@ namespace TalleRio.Entities
     
         }
         
-        public decimal NewMethod_BrutNetAkiDegeri(decimal debi)
+        public decimal BrutNetAkiDegeriHesapla(decimal debi)
         {
            return  (debi / ToplamMembranAlan) * 1000;
         }

@@ -4,12 +4,12 @@ namespace TalleRio.Entities
 {
     partial class Project
     {
-        private string eb;
-        private decimal ec;
-        private decimal ed;
-        private long ee;
-        private string ef;
-        private decimal eg;
+        private string _TesisdekullanilacakOksidantTipiAd;
+        private decimal _TesisdekullanilacakOksidantTipiDozaj;
+        private decimal _TesisdekullanilacakOksidantTipiKonsantrasyon;
+        private long _TesisdekullanilacakKoagulantTipi;
+        private string _TesisdekullanilacakKoagulantTipiAd;
+        private decimal _TesisdekullanilacakKoagulantTipiKonsantrasyon;
         #region here I have written the getter and the setter for the member variables
 
         //Oksidanlar
@@ -17,12 +17,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return eb;
+                return _TesisdekullanilacakOksidantTipiAd;
             }
 
             set
             {
-                eb = value;
+                _TesisdekullanilacakOksidantTipiAd = value;
             }
         }
 
@@ -30,12 +30,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return ec;
+                return _TesisdekullanilacakOksidantTipiDozaj;
             }
 
             set
             {
-                ec = value;
+                _TesisdekullanilacakOksidantTipiDozaj = value;
             }
         }
 
@@ -44,12 +44,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return ed;
+                return _TesisdekullanilacakOksidantTipiKonsantrasyon;
             }
 
             set
             {
-                ed = value;
+                _TesisdekullanilacakOksidantTipiKonsantrasyon = value;
             }
         }
 
@@ -58,12 +58,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return ee;
+                return _TesisdekullanilacakKoagulantTipi;
             }
 
             set
             {
-                ee = value;
+                _TesisdekullanilacakKoagulantTipi = value;
             }
         }
 
@@ -71,12 +71,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return ef;
+                return _TesisdekullanilacakKoagulantTipiAd;
             }
 
             set
             {
-                ef = value;
+                _TesisdekullanilacakKoagulantTipiAd = value;
             }
         }
 
@@ -85,12 +85,12 @@ namespace TalleRio.Entities
         {
             get
             {
-                return eg;
+                return _TesisdekullanilacakKoagulantTipiKonsantrasyon;
             }
 
             set
             {
-                eg = value;
+                _TesisdekullanilacakKoagulantTipiKonsantrasyon = value;
             }
         }
 
@@ -111,7 +111,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_ModulTipAd(this.ModulTipi);
+                return this.ModulTipAdGetir(this.ModulTipi);
             }
 
             
@@ -121,37 +121,37 @@ namespace TalleRio.Entities
         }
 
         
-        private string NewMethod_ModulTipAd(int ModulTipi)
+        private string ModulTipAdGetir(int ModulTipi)
         {
-            string function_return_0 = "";
+            string sonuc = "";
             switch (ModulTipi)
             {
                 case 0:
-                    function_return_0 = "Module type 0";
+                    sonuc = "Module type 0";
                     break;
 
                 case 1:
-                    function_return_0 = "Module type 1";
+                    sonuc = "Module type 1";
                     break;
 
                 case 2:
-                    function_return_0 = "Module type 2";
+                    sonuc = "Module type 2";
                     break;
 
                 case 3:
-                    function_return_0 = "Module type 3";
+                    sonuc = "Module type 3";
                     break;
 
                 case 4:
-                    function_return_0 = "Module type 4";
+                    sonuc = "Module type 4";
                     break;
 
                 case 5:
-                    function_return_0 = "Module type 5";
+                    sonuc = "Module type 5";
                     break;
             }
 
-            return function_return_0;
+            return sonuc;
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_ToplamMembranAlan(this.ModulTipi);
+                return this.ToplamMembranAlanHesapla(this.ModulTipi);
             }
 
             
@@ -180,37 +180,37 @@ namespace TalleRio.Entities
         }
 
         
-        private decimal NewMethod_ToplamMembranAlan(int ModulTipi)
+        private decimal ToplamMembranAlanHesapla(int ModulTipi)
         {
-            decimal function_return_0 = default(decimal);
+            decimal sonuc = default(decimal);
             switch (ModulTipi)
             {
                 case 0:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(70);
+                    sonuc = this.ToplamModulSayisi * new decimal(70);
                     break;
 
                 case 1:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(35);
+                    sonuc = this.ToplamModulSayisi * new decimal(35);
                     break;
 
                 case 2:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(80);
+                    sonuc = this.ToplamModulSayisi * new decimal(80);
                     break;
 
                 case 3:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(20);
+                    sonuc = this.ToplamModulSayisi * new decimal(20);
                     break;
 
                 case 4:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(10);
+                    sonuc = this.ToplamModulSayisi * new decimal(10);
                     break;
 
                 case 5:
-                    function_return_0 = this.ToplamModulSayisi * new decimal(80);
+                    sonuc = this.ToplamModulSayisi * new decimal(80);
                     break;
             }
 
-            return function_return_0;
+            return sonuc;
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.Fnc5(this.TersYikamaAkiDegerilm2h, this.SecilenModulSayisiHerUniteIcin, this.ModulTipi);
+                return this.BackwashFlowHesapla(this.TersYikamaAkiDegerilm2h, this.SecilenModulSayisiHerUniteIcin, this.ModulTipi);
             }
 
             
@@ -233,9 +233,9 @@ namespace TalleRio.Entities
         }
 
         
-        public decimal Fnc5(decimal _TersYikamaAkiDegerilm2h, long _SecilenModulSayisiHerUniteIcin, int _ModulTipi)
+        public decimal BackwashFlowHesapla(decimal _TersYikamaAkiDegerilm2h, long _SecilenModulSayisiHerUniteIcin, int _ModulTipi)
         {
-            return _TersYikamaAkiDegerilm2h * _SecilenModulSayisiHerUniteIcin * this.NewMethod_Modulm2AlanDegeri(_ModulTipi) / new decimal(1000);
+            return _TersYikamaAkiDegerilm2h * _SecilenModulSayisiHerUniteIcin * this.Modulm2AlanDegeriGetir(_ModulTipi) / new decimal(1000);
         }
 
         
@@ -244,7 +244,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.Fnc6(this.KimyasalTersYikamaAkiDegerilm2h, this.SecilenModulSayisiHerUniteIcin, this.ModulTipi);
+                return this.CEBFlowHesapla(this.KimyasalTersYikamaAkiDegerilm2h, this.SecilenModulSayisiHerUniteIcin, this.ModulTipi);
             }
 
             
@@ -254,13 +254,13 @@ namespace TalleRio.Entities
         }
 
         
-        public decimal Fnc6(long _KimyasalTersYikamaAkiDegerilm2h, long _SecilenModulSayisiHerUniteIcin, int _ModulTipi)
+        public decimal CEBFlowHesapla(long _KimyasalTersYikamaAkiDegerilm2h, long _SecilenModulSayisiHerUniteIcin, int _ModulTipi)
         {
-            return (decimal)(_KimyasalTersYikamaAkiDegerilm2h * _SecilenModulSayisiHerUniteIcin) * this.NewMethod_Modulm2AlanDegeri(_ModulTipi) / new decimal(1000);
+            return (decimal)(_KimyasalTersYikamaAkiDegerilm2h * _SecilenModulSayisiHerUniteIcin) * this.Modulm2AlanDegeriGetir(_ModulTipi) / new decimal(1000);
         }
 
         
-        private decimal NewMethod_Modulm2AlanDegeri(int ModulTipi)
+        private decimal Modulm2AlanDegeriGetir(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -295,7 +295,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.Fnc6(this.GirisDebisim3h, this.FiltrasyonAkiDegerilm2h);
+                return this.FiltrasyonIcinGerekliOlanMembranYuzeyAlaniYikamaHaricHesapla(this.GirisDebisim3h, this.FiltrasyonAkiDegerilm2h);
             }
 
             
@@ -305,7 +305,7 @@ namespace TalleRio.Entities
         }
 
         
-        public decimal Fnc6(decimal _GirisDebisim3h, decimal _FiltrasyonAkiDegerilm2h)
+        public decimal FiltrasyonIcinGerekliOlanMembranYuzeyAlaniYikamaHaricHesapla(decimal _GirisDebisim3h, decimal _FiltrasyonAkiDegerilm2h)
         {
             return _GirisDebisim3h * new decimal(1000) / _FiltrasyonAkiDegerilm2h;
         }
@@ -319,7 +319,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_HesaplananModulAdediYikamaHaric(this.ModulTipi);
+                return this.HesaplananModulAdediYikamaHaricHesapla(this.ModulTipi);
             }
 
             
@@ -329,7 +329,7 @@ namespace TalleRio.Entities
         }
 
         
-        private long NewMethod_HesaplananModulAdediYikamaHaric(int ModulTipi)
+        private long HesaplananModulAdediYikamaHaricHesapla(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -364,7 +364,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.Fnc7(this.BirSaatteBeslenmesiGerekenSuMiktari, this.FiltrasyonAkiDegerilm2h);
+                return this.FiltrasyonIcinGerekliOlanMembranYuzeyAlaniYikamaSonrasiHesapla(this.BirSaatteBeslenmesiGerekenSuMiktari, this.FiltrasyonAkiDegerilm2h);
             }
 
             
@@ -374,7 +374,7 @@ namespace TalleRio.Entities
         }
 
         
-        public decimal Fnc7(decimal _BirSaatteBeslenmesiGerekenSuMiktari, decimal _FiltrasyonAkiDegerilm2h)
+        public decimal FiltrasyonIcinGerekliOlanMembranYuzeyAlaniYikamaSonrasiHesapla(decimal _BirSaatteBeslenmesiGerekenSuMiktari, decimal _FiltrasyonAkiDegerilm2h)
         {
             return _BirSaatteBeslenmesiGerekenSuMiktari * new decimal(1000) / _FiltrasyonAkiDegerilm2h;
         }
@@ -389,7 +389,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_HesaplananModulAdediYikamaSonrasi(this.ModulTipi);
+                return this.HesaplananModulAdediYikamaSonrasiHesapla(this.ModulTipi);
             }
 
             
@@ -399,7 +399,7 @@ namespace TalleRio.Entities
         }
 
         
-        private long NewMethod_HesaplananModulAdediYikamaSonrasi(int ModulTipi)
+        private long HesaplananModulAdediYikamaSonrasiHesapla(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -434,7 +434,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_TersYikamaPompaDebisiYikamaHaric(this.ModulTipi);
+                return this.TersYikamaPompaDebisiYikamaHaricHesapla(this.ModulTipi);
             }
 
             
@@ -444,7 +444,7 @@ namespace TalleRio.Entities
         }
 
         
-        private decimal NewMethod_TersYikamaPompaDebisiYikamaHaric(int ModulTipi)
+        private decimal TersYikamaPompaDebisiYikamaHaricHesapla(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -479,7 +479,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.NewMethod_TersYikamaPompaDebisiYikamaSonrasi(this.ModulTipi);
+                return this.TersYikamaPompaDebisiYikamaSonrasiHesapla(this.ModulTipi);
             }
 
             
@@ -489,7 +489,7 @@ namespace TalleRio.Entities
         }
 
         
-        private decimal NewMethod_TersYikamaPompaDebisiYikamaSonrasi(int ModulTipi)
+        private decimal TersYikamaPompaDebisiYikamaSonrasiHesapla(int ModulTipi)
         {
             switch (ModulTipi)
             {
@@ -520,7 +520,7 @@ namespace TalleRio.Entities
             
             get
             {
-                return this.Fnc8(this.TersYikamaPompaDebisiYikamaSonrasi, this.SecilenUniteSayisi);
+                return this.BirUniteicinTersYikamaPompaDebisiHesapla(this.TersYikamaPompaDebisiYikamaSonrasi, this.SecilenUniteSayisi);
             }
 
             
@@ -530,7 +530,7 @@ namespace TalleRio.Entities
         }
 
         
-        public decimal Fnc8(decimal _TersYikamaPompaDebisiYikamaSonrasi, long _SecilenUniteSayisi)
+        public decimal BirUniteicinTersYikamaPompaDebisiHesapla(decimal _TersYikamaPompaDebisiYikamaSonrasi, long _SecilenUniteSayisi)
         {
             return _TersYikamaPompaDebisiYikamaSonrasi / _SecilenUniteSayisi;
         }

@@ -465,7 +465,7 @@ namespace TalleRio.Entities
         public decimal IsletmeAkiDegeri
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return NewMethod_IsletmeAkiDegeri(ModulTipi); }
+            get { return IsletmeAkiDegeriHesapla(ModulTipi); }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { }
         }

@@ -30,22 +30,22 @@ namespace TalleRio.Entities
         }
         public long GerekliOlanUltrafiltrasyonModuluSayisi
         {
-            get => (Fnc1(HesaplananModulAdediYikamaSonrasi));
+            get => (GerekliOlanUltrafiltrasyonModuluSayisiHesapla(HesaplananModulAdediYikamaSonrasi));
             set { }
         }
 
-        public long Fnc1(long _HesaplananModulAdediYikamaSonrasi)
+        public long GerekliOlanUltrafiltrasyonModuluSayisiHesapla(long _HesaplananModulAdediYikamaSonrasi)
         {
             return _HesaplananModulAdediYikamaSonrasi;
         }
 
         public string OnerilenUniteSayisi
         {
-            get => Fnc2(GerekliOlanUltrafiltrasyonModuluSayisi);
+            get => OnerilenUniteSayisiHesapla(GerekliOlanUltrafiltrasyonModuluSayisi);
             set { }
         }
 
-        public string Fnc2(long _GerekliOlanUltrafiltrasyonModuluSayisi)
+        public string OnerilenUniteSayisiHesapla(long _GerekliOlanUltrafiltrasyonModuluSayisi)
         {
             string _OnerilenUnite;
             if (_GerekliOlanUltrafiltrasyonModuluSayisi <= 10 && _GerekliOlanUltrafiltrasyonModuluSayisi >= 1)
@@ -74,11 +74,11 @@ namespace TalleRio.Entities
         /// </summary>
         public long HesaplananModulSayisiHerUniteIcin
         {
-            get => (Fnc3(GerekliOlanUltrafiltrasyonModuluSayisi, SecilenUniteSayisi));
+            get => (HesaplananModulSayisiHerUniteIcinHesapla(GerekliOlanUltrafiltrasyonModuluSayisi, SecilenUniteSayisi));
             set { }
         }
 
-        public long Fnc3(long _GerekliOlanUltrafiltrasyonModuluSayisi, long _SecilenUniteSayisi)
+        public long HesaplananModulSayisiHerUniteIcinHesapla(long _GerekliOlanUltrafiltrasyonModuluSayisi, long _SecilenUniteSayisi)
         {
             return Convert.ToInt64(Math.Round((decimal)_GerekliOlanUltrafiltrasyonModuluSayisi / (decimal)_SecilenUniteSayisi, 0, MidpointRounding.AwayFromZero));
         }
@@ -86,11 +86,11 @@ namespace TalleRio.Entities
 
         public long ToplamModulSayisi
         {
-            get => (Fnc4(SecilenUniteSayisi, SecilenModulSayisiHerUniteIcin));
+            get => (ToplamModulSayisiHesapla(SecilenUniteSayisi, SecilenModulSayisiHerUniteIcin));
             set { }
         }
 
-        public long Fnc4(long _SecilenUniteSayisi, long _SecilenModulSayisiHerUniteIcin)
+        public long ToplamModulSayisiHesapla(long _SecilenUniteSayisi, long _SecilenModulSayisiHerUniteIcin)
         {
             return _SecilenUniteSayisi * _SecilenModulSayisiHerUniteIcin;
         }

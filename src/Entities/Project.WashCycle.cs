@@ -39,64 +39,64 @@ namespace TalleRio.Entities
         }
         public decimal BirUniteIcinKimyasalliTersYikamaPompaDebisi
         {
-            get { return Fnc9(this.KimyasalliTersYikamaPompaDebisiYikamaSonrasi, this.SecilenUniteSayisi); }
+            get { return BirUniteIcinKimyasalliTersYikamaPompaDebisiHesapla(this.KimyasalliTersYikamaPompaDebisiYikamaSonrasi, this.SecilenUniteSayisi); }
             set { }
         }
-        public decimal Fnc9(decimal _KimyasalliTersYikamaPompaDebisiYikamaSonrasi, long _SecilenUniteSayisi)
+        public decimal BirUniteIcinKimyasalliTersYikamaPompaDebisiHesapla(decimal _KimyasalliTersYikamaPompaDebisiYikamaSonrasi, long _SecilenUniteSayisi)
         {
             return _KimyasalliTersYikamaPompaDebisiYikamaSonrasi / _SecilenUniteSayisi;
         }
         public long IkiServis2TersYikamaArasiGecenSure
         {
-            get { return Fnc10(OtomatikVanalarinAcmaKapamaSuresi, SantrifujPompalarinCalismayaBaslamaSuresi, OnYikamaSuresisn, TersYikamaAraligidakika, HavaileTersYikamaSuresisn, DrenajSuresisn, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn); }
+            get { return IkiServis2TersYikamaArasiGecenSureHesapla(OtomatikVanalarinAcmaKapamaSuresi, SantrifujPompalarinCalismayaBaslamaSuresi, OnYikamaSuresisn, TersYikamaAraligidakika, HavaileTersYikamaSuresisn, DrenajSuresisn, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn); }
             set { }
         }
-        public long Fnc10(long _OtomatikVanalarinAcmaKapamaSuresi,long _SantrifujPompalarinCalismayaBaslamaSuresi,long _OnYikamaSuresisn,long _TersYikamaAraligidakika,long _HavaileTersYikamaSuresisn,long _DrenajSuresisn,long _BirinciTersYikamaSuresisn,long _IkinciTersYikamaSuresisn)
+        public long IkiServis2TersYikamaArasiGecenSureHesapla(long _OtomatikVanalarinAcmaKapamaSuresi,long _SantrifujPompalarinCalismayaBaslamaSuresi,long _OnYikamaSuresisn,long _TersYikamaAraligidakika,long _HavaileTersYikamaSuresisn,long _DrenajSuresisn,long _BirinciTersYikamaSuresisn,long _IkinciTersYikamaSuresisn)
         {
             return (_OtomatikVanalarinAcmaKapamaSuresi * 7) + (_SantrifujPompalarinCalismayaBaslamaSuresi * 10) + _OnYikamaSuresisn + (_TersYikamaAraligidakika * 60) + _HavaileTersYikamaSuresisn + _DrenajSuresisn + _BirinciTersYikamaSuresisn + _IkinciTersYikamaSuresisn;
         }
         public long BirTersYikamaSuresiToplamSure
         {
-            get { return Fnc11(IkiServis2TersYikamaArasiGecenSure, TersYikamaAraligidakika); }
+            get { return BirTersYikamaSuresiToplamSureHesapla(IkiServis2TersYikamaArasiGecenSure, TersYikamaAraligidakika); }
             set { }
         }
-        public long Fnc11(long _IkiServis2TersYikamaArasiGecenSure, long _TersYikamaAraligidakika)
+        public long BirTersYikamaSuresiToplamSureHesapla(long _IkiServis2TersYikamaArasiGecenSure, long _TersYikamaAraligidakika)
         {
             return _IkiServis2TersYikamaArasiGecenSure - (60 * _TersYikamaAraligidakika);
         }
         public long IkiServis2TersYikamaArasiUretimSuresi
         {
-            get { return Fnc12(IkiServis2TersYikamaArasiGecenSure, BirTersYikamaSuresiToplamSure); }
+            get { return IkiServis2TersYikamaArasiUretimSuresiHesapla(IkiServis2TersYikamaArasiGecenSure, BirTersYikamaSuresiToplamSure); }
             set { }
         }
-        public long Fnc12(long _IkiServis2TersYikamaArasiGecenSure, long _BirTersYikamaSuresiToplamSure)
+        public long IkiServis2TersYikamaArasiUretimSuresiHesapla(long _IkiServis2TersYikamaArasiGecenSure, long _BirTersYikamaSuresiToplamSure)
         {
             return _IkiServis2TersYikamaArasiGecenSure - _BirTersYikamaSuresiToplamSure;
         }
         public long BirinciCEBIslemSuresi
         {
-            get { return Fnc13(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,KimyasalIcindeBeklemeSuresidakika,HavaileTersYikamaSuresisn); }
+            get { return BirinciCEBIslemSuresiHesapla(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,KimyasalIcindeBeklemeSuresidakika,HavaileTersYikamaSuresisn); }
             set { }
         }
-        public long Fnc13(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _KimyasalIcindeBeklemeSuresidakika, long _HavaileTersYikamaSuresisn)
+        public long BirinciCEBIslemSuresiHesapla(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _KimyasalIcindeBeklemeSuresidakika, long _HavaileTersYikamaSuresisn)
         {
             return (_OtomatikVanalarinAcmaKapamaSuresi * 9) + (_SantrifujPompalarinCalismayaBaslamaSuresi * 12) + _OnYikamaSuresisn + (_DrenajSuresisn * 2) + (_BirinciTersYikamaSuresisn * 2) + (_IkinciTersYikamaSuresisn * 2) + (_KimyasalIcindeBeklemeSuresidakika * 60) + _HavaileTersYikamaSuresisn;
         }
         public long CIPIslemSuresi
         {
-            get { return Fnc14(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,HavaileTersYikamaSuresisn,YikamaSuresidakika); }
+            get { return CIPIslemSuresiHesapla(OtomatikVanalarinAcmaKapamaSuresi,SantrifujPompalarinCalismayaBaslamaSuresi,OnYikamaSuresisn,DrenajSuresisn,BirinciTersYikamaSuresisn,IkinciTersYikamaSuresisn,HavaileTersYikamaSuresisn,YikamaSuresidakika); }
             set { }
         }
-        public long Fnc14(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HavaileTersYikamaSuresisn, long _YikamaSuresidakika)
+        public long CIPIslemSuresiHesapla(long _OtomatikVanalarinAcmaKapamaSuresi, long _SantrifujPompalarinCalismayaBaslamaSuresi, long _OnYikamaSuresisn, long _DrenajSuresisn, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HavaileTersYikamaSuresisn, long _YikamaSuresidakika)
         {
             return (_OtomatikVanalarinAcmaKapamaSuresi * 10) + (_SantrifujPompalarinCalismayaBaslamaSuresi * 11) + _OnYikamaSuresisn + (_DrenajSuresisn * 3) + (_BirinciTersYikamaSuresisn * 2) + (_IkinciTersYikamaSuresisn * 2) + _HavaileTersYikamaSuresisn + (_YikamaSuresidakika * 60);
         }
         public decimal TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaHaric
         {
-            get { return Fnc15(TersYikamaPompaDebisiYikamaHaric, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn, HesaplananModulAdediYikamaHaric, DrenajSuresisn, OnYikamaDebisim3hadetmodul, OnYikamaSuresisn); }
+            get { return TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaHaricHesapla(TersYikamaPompaDebisiYikamaHaric, BirinciTersYikamaSuresisn, IkinciTersYikamaSuresisn, HesaplananModulAdediYikamaHaric, DrenajSuresisn, OnYikamaDebisim3hadetmodul, OnYikamaSuresisn); }
             set { }
         }
-        private decimal Fnc15(decimal _TersYikamaPompaDebisiYikamaHaric, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HesaplananModulAdediYikamaHaric, long _DrenajSuresisn, decimal _OnYikamaDebisim3hadetmodul, long _OnYikamaSuresisn)
+        private decimal TersYikamaBWSirasindaAtilanSuMiktari1TersYikamaM3YikamaHaricHesapla(decimal _TersYikamaPompaDebisiYikamaHaric, long _BirinciTersYikamaSuresisn, long _IkinciTersYikamaSuresisn, long _HesaplananModulAdediYikamaHaric, long _DrenajSuresisn, decimal _OnYikamaDebisim3hadetmodul, long _OnYikamaSuresisn)
         {
             return (_TersYikamaPompaDebisiYikamaHaric * _BirinciTersYikamaSuresisn / 3600) + (_TersYikamaPompaDebisiYikamaHaric * _IkinciTersYikamaSuresisn / 3600) + (_HesaplananModulAdediYikamaHaric * _DrenajSuresisn * 0.01M / 1000) + (_OnYikamaDebisim3hadetmodul * _HesaplananModulAdediYikamaHaric * _OnYikamaSuresisn / 3600);
         }

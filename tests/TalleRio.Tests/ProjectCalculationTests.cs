@@ -60,7 +60,7 @@ namespace TalleRio.Tests
         [InlineData(1000000, "")]
         public void SuggestedUnitRangeFollowsItsBands(long moduller, string beklenen)
         {
-            Assert.Equal(beklenen, new Project().Fnc2(moduller));
+            Assert.Equal(beklenen, new Project().OnerilenUniteSayisiHesapla(moduller));
         }
 
         [Theory]
