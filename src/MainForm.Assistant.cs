@@ -79,7 +79,7 @@ namespace TalleRio
 				nmrTersYikamaSirasindaOksidantDozaji.Set(15);
 			}
 
-			private void button1_Click(object sender, EventArgs e)
+			private void btnRaporOnizle_Click(object sender, EventArgs e)
 			{
 				List<Project> projelist;
 				ReportDataSource rds;

@@ -130,12 +130,12 @@ namespace TalleRio
 
         private void projeAcToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            projeAcToolStripMenuItem();
+            ProjeDosyasiSecVeAc();
         }
 
-        private void projeAcToolStripMenuItem()
+        private void ProjeDosyasiSecVeAc()
         {
-            openFileDialog1.Filter = resM.GetString("txt_ProjeDosyasi") + " (*.aPP)|*.aPP|All Files|*.*";
+            openFileDialog1.Filter = resM.GetString("txt_ProjeDosyasi") + " (*.ads)|*.ads|All Files|*.*";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 if (Path.GetExtension(openFileDialog1.FileName).ToUpper() != ".AKP")
@@ -144,7 +144,7 @@ namespace TalleRio
                 }
                 else
                 {
-                    MessageBox.Show(string.Format(resM.GetString("txt_HataliSeciminizOldu"), ".aPP", ".AKP"));
+                    MessageBox.Show(string.Format(resM.GetString("txt_HataliSeciminizOldu"), ".ads", ".AKP"));
                 }
             }
         }

@@ -116,7 +116,7 @@ namespace TalleRio
             this.hlpHavaileYikamaAraligidakika = new TalleRio.YardimDugmesi();
             this.lblDeadEndCrossFlow = new System.Windows.Forms.Label();
             this.cmbDeadEndCrossFlow = new System.Windows.Forms.ComboBox();
-            this.label8 = new System.Windows.Forms.Label();
+            this.lblCrossFlowPercent = new System.Windows.Forms.Label();
             this.nmrCrossFlowPercent = new System.Windows.Forms.NumericUpDown();
             this.lblHamSuAsitDozaji = new System.Windows.Forms.Label();
             this.cmbHamSuAsitDozaji = new System.Windows.Forms.ComboBox();
@@ -206,7 +206,7 @@ namespace TalleRio
             this.cmbTesisdekullanilacakKoagulantTipi = new System.Windows.Forms.ComboBox();
             this.btnRaporUret = new System.Windows.Forms.Button();
             this.btnRaporKaydet = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnRaporOnizle = new System.Windows.Forms.Button();
             this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
@@ -744,10 +744,10 @@ namespace TalleRio
             "Dead-End",
             "Cross-Flow"});
             this.cmbDeadEndCrossFlow.SelectedIndexChanged += new System.EventHandler(this.cmbDeadEndCrossFlow_SelectedIndexChanged);
-            this.label8.Location = new System.Drawing.Point(570, 431);
-            this.label8.Size = new System.Drawing.Size(180, 20);
-            this.label8.Text = "Cross-Flow (%)";
-            this.label8.Name = "label8";
+            this.lblCrossFlowPercent.Location = new System.Drawing.Point(570, 431);
+            this.lblCrossFlowPercent.Size = new System.Drawing.Size(180, 20);
+            this.lblCrossFlowPercent.Text = "Cross-Flow (%)";
+            this.lblCrossFlowPercent.Name = "lblCrossFlowPercent";
             this.nmrCrossFlowPercent.Location = new System.Drawing.Point(760, 428);
             this.nmrCrossFlowPercent.Size = new System.Drawing.Size(100, 22);
             this.nmrCrossFlowPercent.DecimalPlaces = 2;
@@ -1245,13 +1245,13 @@ namespace TalleRio
             this.btnRaporKaydet.UseVisualStyleBackColor = true;
             this.btnRaporKaydet.Name = "btnRaporKaydet";
             this.btnRaporKaydet.Click += new System.EventHandler(this.btnRaporKaydet_Click);
-            this.button1.Location = new System.Drawing.Point(440, 10);
-            this.button1.Size = new System.Drawing.Size(200, 30);
-            this.button1.Text = "Preview";
-            this.button1.Visible = false;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Name = "button1";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnRaporOnizle.Location = new System.Drawing.Point(440, 10);
+            this.btnRaporOnizle.Size = new System.Drawing.Size(200, 30);
+            this.btnRaporOnizle.Text = "Preview";
+            this.btnRaporOnizle.Visible = false;
+            this.btnRaporOnizle.UseVisualStyleBackColor = true;
+            this.btnRaporOnizle.Name = "btnRaporOnizle";
+            this.btnRaporOnizle.Click += new System.EventHandler(this.btnRaporOnizle_Click);
             this.reportViewer1.Location = new System.Drawing.Point(20, 50);
             this.reportViewer1.Size = new System.Drawing.Size(1100, 650);
             this.reportViewer1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -1334,7 +1334,7 @@ namespace TalleRio
             this.tabPageAkislar.Controls.Add(this.hlpHavaileYikamaAraligidakika);
             this.tabPageAkislar.Controls.Add(this.lblDeadEndCrossFlow);
             this.tabPageAkislar.Controls.Add(this.cmbDeadEndCrossFlow);
-            this.tabPageAkislar.Controls.Add(this.label8);
+            this.tabPageAkislar.Controls.Add(this.lblCrossFlowPercent);
             this.tabPageAkislar.Controls.Add(this.nmrCrossFlowPercent);
             this.tabPageDozaj.Controls.Add(this.lblHamSuAsitDozaji);
             this.tabPageDozaj.Controls.Add(this.cmbHamSuAsitDozaji);
@@ -1419,7 +1419,7 @@ namespace TalleRio
             this.tabPageTesisKimyasallari.Controls.Add(this.cmbTesisdekullanilacakKoagulantTipi);
             this.tabPageRapor.Controls.Add(this.btnRaporUret);
             this.tabPageRapor.Controls.Add(this.btnRaporKaydet);
-            this.tabPageRapor.Controls.Add(this.button1);
+            this.tabPageRapor.Controls.Add(this.btnRaporOnizle);
             this.tabPageRapor.Controls.Add(this.reportViewer1);
             this.tabPageRapor.Controls.Add(this.dataGridView1);
             // 
@@ -1588,7 +1588,7 @@ namespace TalleRio
         internal TalleRio.YardimDugmesi hlpHavaileYikamaAraligidakika;
         internal System.Windows.Forms.Label lblDeadEndCrossFlow;
         internal System.Windows.Forms.ComboBox cmbDeadEndCrossFlow;
-        internal System.Windows.Forms.Label label8;
+        internal System.Windows.Forms.Label lblCrossFlowPercent;
         internal System.Windows.Forms.NumericUpDown nmrCrossFlowPercent;
         internal System.Windows.Forms.Label lblHamSuAsitDozaji;
         internal System.Windows.Forms.ComboBox cmbHamSuAsitDozaji;
@@ -1678,7 +1678,7 @@ namespace TalleRio
         internal System.Windows.Forms.ComboBox cmbTesisdekullanilacakKoagulantTipi;
         internal System.Windows.Forms.Button btnRaporUret;
         internal System.Windows.Forms.Button btnRaporKaydet;
-        internal System.Windows.Forms.Button button1;
+        internal System.Windows.Forms.Button btnRaporOnizle;
         internal Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
         internal System.Windows.Forms.DataGridView dataGridView1;
         internal System.Windows.Forms.OpenFileDialog openFileDialog1;

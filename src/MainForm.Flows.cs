@@ -19,12 +19,12 @@ namespace TalleRio
 
             if (keyData == (Keys.Control | Keys.O))
             {
-                projeAcToolStripMenuItem();
+                ProjeDosyasiSecVeAc();
             }
 
             if (keyData == (Keys.Control | Keys.S))
             {
-                projeyiKaydetToolStripMenuItemFnct();
+                ProjeyiKaydet();
             }
 
             return base.ProcessCmdKey(ref msg, keyData);
@@ -157,13 +157,13 @@ namespace TalleRio
 
         private void cmbDeadEndCrossFlow_SelectedIndexChanged(object sender, EventArgs e)
         {
-            label8.Visible = false;
+            lblCrossFlowPercent.Visible = false;
             nmrCrossFlowPercent.Visible = false;
             nmrCrossFlowPercent.Value = 0;
 
             if (cmbDeadEndCrossFlow.SelectedIndex == 1)
             {
-                label8.Visible = true;
+                lblCrossFlowPercent.Visible = true;
                 nmrCrossFlowPercent.Visible = true;
             }
         }

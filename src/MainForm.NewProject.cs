@@ -68,7 +68,7 @@ namespace TalleRio
 
             cmbDeadEndCrossFlow.SelectedIndex = proje.DeadEndCrossFlow;
             nmrCrossFlowPercent.Visible = false;
-            label8.Visible = false;
+            lblCrossFlowPercent.Visible = false;
 
             chkbxMaliyetHesabiGoster.Checked = false;
             chkbxNetveGrossAkiGoster.Checked = false;

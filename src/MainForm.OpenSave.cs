@@ -104,31 +104,30 @@ namespace TalleRio
 
         private void projeyiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            projeyiKaydetToolStripMenuItemFnct();
+            ProjeyiKaydet();
         }
 		
 
-        public void
-projeyiKaydetToolStripMenuItemFnct()
+        public void ProjeyiKaydet()
         {
 
-            string sometext;
+            string klasorYolu;
 
             saveFileDialog1.FileName = (String.IsNullOrEmpty(outerFilePath) ? string.Empty : outerFilePath);
-            saveFileDialog1.Filter = resM.GetString("lbldemo_mud8c") + "|" + resM.GetString("lbldemo_mud8c_Ext");
+            saveFileDialog1.Filter = resM.GetString("txt_ProjeDosyasiFiltre") + "|" + resM.GetString("txt_ProjeDosyasiFiltre_Ext");
             saveFileDialog1.DefaultExt = "ads";
             saveFileDialog1.AddExtension = true;
-            sometext = (String)Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Bratavia");
+            klasorYolu = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Bratavia");
             try
             {
-                if (!Directory.Exists(sometext))
-                    Directory.CreateDirectory(sometext);
+                if (!Directory.Exists(klasorYolu))
+                    Directory.CreateDirectory(klasorYolu);
             }
             catch (Exception) { }
 
-            if (Directory.Exists(sometext))
+            if (Directory.Exists(klasorYolu))
             {
-                saveFileDialog1.InitialDirectory = System.IO.Path.GetFullPath(sometext);
+                saveFileDialog1.InitialDirectory = System.IO.Path.GetFullPath(klasorYolu);
                 saveFileDialog1.RestoreDirectory = true;
             }
 

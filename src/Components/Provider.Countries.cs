@@ -16,7 +16,7 @@ namespace TalleRio.Components
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Ulke> UlkeENGGetir()
 		{
-			var modeltowatchList = new List<Ulke>
+			var ulkeListesi = new List<Ulke>
 			{
 				new Ulke {UlkeAd = "Türkiye", Kita = "Türkiye"},
 				new Ulke {UlkeAd = "Albania", Kita = "Europe"},
@@ -62,13 +62,13 @@ namespace TalleRio.Components
 				new Ulke {UlkeAd = "South Africa", Kita = "Africa"},
 				new Ulke {UlkeAd = "Tunisia", Kita = "Africa"},
 			};
-			return modeltowatchList.OrderBy(p => p.UlkeAd).ToList();
+			return ulkeListesi.OrderBy(p => p.UlkeAd).ToList();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Ulke> UlkeTRGetir()
 		{
-			var modeltowatchList = new List<Ulke>
+			var ulkeListesi = new List<Ulke>
 			{
 				new Ulke {UlkeAd = "AFGANİSTAN", Kita = "ASYA"},
 				new Ulke {UlkeAd = "ARNAVUTLUK", Kita = "ASYA"},
@@ -271,8 +271,7 @@ namespace TalleRio.Components
 				new Ulke {UlkeAd = "SOLOMON ADALARI", Kita = "ASYA"},
 				new Ulke {UlkeAd = "SOMALI", Kita = "SOMALI"},
 			};
-			var results = modeltowatchList.OrderBy(p => p.UlkeAd).ThenBy(p => p.Kita).ToList();
-			return results;
+			return ulkeListesi.OrderBy(p => p.UlkeAd).ThenBy(p => p.Kita).ToList();
 		}
 	}
 }
