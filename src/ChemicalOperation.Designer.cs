@@ -214,7 +214,7 @@ namespace TalleRio
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "ChemicalOperation";
             this.Text = "ChemicalOperation";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ChemicalOperationcs_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ChemicalOperation_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.nmrYogunluk)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nmrTicariKonsantrasyon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nmrBirimFiyat)).EndInit();

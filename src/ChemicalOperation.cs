@@ -11,7 +11,7 @@ namespace TalleRio
 {
     public partial class ChemicalOperation : Form
     {
-        MainForm form2;
+        MainForm anaPencere;
         System.Resources.ResourceManager resM;
         private int islemtip = 1;
         private int kid;
@@ -32,7 +32,7 @@ namespace TalleRio
 
             resM = new System.Resources.ResourceManager("TalleRio.Resources.Language", Type.GetType("TalleRio.ChemicalOperation").Assembly);
 
-            form2 = form;
+            anaPencere = form;
 
             islemtip = 1;
 
@@ -72,7 +72,7 @@ namespace TalleRio
 
         public ChemicalOperation(MainForm form, System.Globalization.CultureInfo c, int id, KimyasalMadde kimyasalmadde)
         {
-            form2 = form;
+            anaPencere = form;
             islemtip = id;
 
             resM = new System.Resources.ResourceManager("TalleRio.Resources.Language", Type.GetType("TalleRio.ChemicalOperation").Assembly);
@@ -107,7 +107,7 @@ namespace TalleRio
 
             kid = kimyasalmadde.Id;
             txtKimyasalAd.Text = kimyasalmadde.KimyasalAd;
-            cmbKimyasalTipi.SelectedIndex = TalleRio.Components.Tools.GetKimyasalTipiSelectedIndex(kimyasalmadde.KimyasalTip); ;
+            cmbKimyasalTipi.SelectedIndex = TalleRio.Components.Tools.GetKimyasalTipiSelectedIndex(kimyasalmadde.KimyasalTip);
             nmrTicariKonsantrasyon.Value = kimyasalmadde.TicariKonsantrasyon;
             nmrYogunluk.Value = kimyasalmadde.Yogunluk;
             nmrBirimFiyat.Value = kimyasalmadde.BirimFiyat;
@@ -144,13 +144,13 @@ namespace TalleRio
         {
             KimyasalMadde c = new KimyasalMadde();
             //oluşturacağı yeni kimyasal id sini belirliyorum
-            c.Id = form2.proje.KimyasalMaddeListe.Max(k => k.Id) + 1;
+            c.Id = anaPencere.proje.KimyasalMaddeListe.Max(k => k.Id) + 1;
             c.KimyasalAd = txtKimyasalAd.Text;
             c.KimyasalTip = cmbKimyasalTipi.Text;
-            c.TicariKonsantrasyon = decimal.Parse(nmrTicariKonsantrasyon.Value.ToString());
-            c.Yogunluk = decimal.Parse(nmrYogunluk.Value.ToString());
-            c.BirimFiyat = decimal.Parse(nmrBirimFiyat.Value.ToString());
-            form2.proje.KimyasalMaddeListe.Add(c);
+            c.TicariKonsantrasyon = nmrTicariKonsantrasyon.Value;
+            c.Yogunluk = nmrYogunluk.Value;
+            c.BirimFiyat = nmrBirimFiyat.Value;
+            anaPencere.proje.KimyasalMaddeListe.Add(c);
 
 
         }
@@ -158,12 +158,12 @@ namespace TalleRio
         //secilen kimyasal maddenin bilglerini güncelliyorum burada
         private void Guncelle()
         {
-            KimyasalMadde c = form2.proje.KimyasalMaddeListe.Find(u => u.Id == this.kid);
+            KimyasalMadde c = anaPencere.proje.KimyasalMaddeListe.Find(u => u.Id == this.kid);
             c.KimyasalAd = txtKimyasalAd.Text;
             c.KimyasalTip = cmbKimyasalTipi.Text;
-            c.TicariKonsantrasyon = decimal.Parse(nmrTicariKonsantrasyon.Value.ToString());
-            c.Yogunluk = decimal.Parse(nmrYogunluk.Value.ToString());
-            c.BirimFiyat = decimal.Parse(nmrBirimFiyat.Value.ToString());
+            c.TicariKonsantrasyon = nmrTicariKonsantrasyon.Value;
+            c.Yogunluk = nmrYogunluk.Value;
+            c.BirimFiyat = nmrBirimFiyat.Value;
         }
 
         private void btnVazgec_Click(object sender, EventArgs e)
@@ -178,7 +178,7 @@ namespace TalleRio
             this.Opacity = 0;
         }
 
-        private void ChemicalOperationcs_FormClosed(object sender, FormClosedEventArgs e)
+        private void ChemicalOperation_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.PencereKapat();
 
