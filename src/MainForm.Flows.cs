@@ -203,15 +203,15 @@ namespace TalleRio
         {
             if (cmbModulTipi.SelectedIndex == 4)
             {
-                nmrYikamaKapasitesim3hmodul.Value = (decimal)0.2;
+                nmrYikamaKapasitesim3hmodul.Value = 0.2m;
             }
             else if (cmbModulTipi.SelectedIndex == 3)
             {
-                nmrYikamaKapasitesim3hmodul.Value = (decimal)0.3;
+                nmrYikamaKapasitesim3hmodul.Value = 0.3m;
             }
             else
             {
-                nmrYikamaKapasitesim3hmodul.Value = (decimal)0.15;
+                nmrYikamaKapasitesim3hmodul.Value = 0.15m;
             }
 
             nmrSecilenModulSayisiHerUniteIcin.Maximum = 200;

@@ -74,7 +74,7 @@ namespace TalleRio
             finally
             {
                 if (myOperations != null)
-                    ((IDisposable)myOperations).Dispose();
+                    myOperations.Dispose();
             }
         }
 
@@ -95,7 +95,7 @@ namespace TalleRio
             finally
             {
                 if (myHelp != null)
-                    ((IDisposable)myHelp).Dispose();
+                    myHelp.Dispose();
             }
         }
 

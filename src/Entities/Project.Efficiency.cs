@@ -49,30 +49,30 @@ namespace TalleRio.Entities
         {
             get
             {
-                decimal e = 0, q = 0;
+                decimal sicaklikFarki = 0, modulFarki = 0;
 
                 if (H159 >= 1 && H159 < 10)
                 {
-                    q = (decimal)0.15;
+                    modulFarki = 0.15m;
                 }
                 else if (H159 >= 10 && H159 < 20)
                 {
 
-                    q = (decimal)0.2;
+                    modulFarki = 0.2m;
                 }
                 else if (H159 >= 20 && H159 < 36)
                 {
 
-                    q = (decimal)0.25;
+                    modulFarki = 0.25m;
                 }
                 else if (H159 >= 36 && H159 < 48)
                 {
 
-                    q = (decimal)0.3;
+                    modulFarki = 0.3m;
                 }
                 else if (H159 >= 48 && H159 < 80)
                 {
-                    q = (decimal)0.35;
+                    modulFarki = 0.35m;
                 }
 
 
@@ -81,35 +81,35 @@ namespace TalleRio.Entities
                 if (H160 >= 1 && H160 < 4)
                 {
 
-                    e = (decimal)1.1;
+                    sicaklikFarki = 1.1m;
 
                 }
                 else if (H160 >= 4 && H160 < 10)
                 {
 
-                    e = (decimal)0.8;
+                    sicaklikFarki = 0.8m;
 
                 }
                 else if (H160 >= 10 && H160 < 17)
                 {
 
-                    e = (decimal)0.4;
+                    sicaklikFarki = 0.4m;
 
                 }
                 else if (H160 >= 17 && H160 < 30)
                 {
 
-                    e = (decimal)0.2;
+                    sicaklikFarki = 0.2m;
                 }
                 else if (H160 >= 30 && H160 < 40)
                 {
 
-                    e = (decimal)0.15;
+                    sicaklikFarki = 0.15m;
                 }
 
 
 
-                return (decimal)0.25 + q + e;
+                return 0.25m + modulFarki + sicaklikFarki;
             }
             set { }
         }
@@ -127,7 +127,7 @@ namespace TalleRio.Entities
             get
             {
                 decimal Sum = ToplamCEBYikamalardanSaatlikAtilanSuMiktariYikamaSonrasi + ToplamCIPYikamalardanSaatlikAtilanSuMiktariYikamaSonrasi;
-                return (decimal)Math.Round(UretimSuyuDebisim3h / (UretimSuyuDebisim3h + Sum +
+                return Math.Round(UretimSuyuDebisim3h / (UretimSuyuDebisim3h + Sum +
                      TersYikanmalarIcinAttigiSaatlikSuMiktariYikamaSonrasi) * 100, 2);
             }
             set { }
