@@ -14,7 +14,7 @@ namespace TalleRio.Components
 			kimyasalMadde.KimyasalAd = SystemParametresi.MetinGetir(12038);
 			kimyasalMadde.KimyasalTip = SystemParametresi.MetinGetir(260);
 			kimyasalMadde.TicariKonsantrasyon = 30m;
-			kimyasalMadde.TemizlikMaddeTipi = 0;
+			kimyasalMadde.TemizlikMaddeTipi = (int)KimYasalTipEnum.Asit;
 			kimyasalMadde.Yogunluk = 1.19m;
 			kimyasalMadde.BirimFiyat = 1m;
 			list.Add(kimyasalMadde);
@@ -23,7 +23,7 @@ namespace TalleRio.Components
 			kimyasalMadde2.KimyasalAd = SystemParametresi.MetinGetir(24328);
 			kimyasalMadde2.KimyasalTip = SystemParametresi.MetinGetir(260);
 			kimyasalMadde2.TicariKonsantrasyon = 98m;
-			kimyasalMadde2.TemizlikMaddeTipi = 0;
+			kimyasalMadde2.TemizlikMaddeTipi = (int)KimYasalTipEnum.Asit;
 			kimyasalMadde2.Yogunluk = 1.84m;
 			kimyasalMadde2.BirimFiyat = 1m;
 			list.Add(kimyasalMadde2);
@@ -32,7 +32,7 @@ namespace TalleRio.Components
 			kimyasalMadde3.KimyasalAd = SystemParametresi.MetinGetir(12048);
 			kimyasalMadde3.KimyasalTip = SystemParametresi.MetinGetir(272);
 			kimyasalMadde3.TicariKonsantrasyon = 46m;
-			kimyasalMadde3.TemizlikMaddeTipi = 1;
+			kimyasalMadde3.TemizlikMaddeTipi = (int)KimYasalTipEnum.Alkali;
 			kimyasalMadde3.Yogunluk = 1.53m;
 			kimyasalMadde3.BirimFiyat = 0.14m;
 			kimyasalMadde3.BirimFiyat = 1m;
@@ -42,7 +42,7 @@ namespace TalleRio.Components
 			kimyasalMadde4.KimyasalAd = SystemParametresi.MetinGetir(12060);
 			kimyasalMadde4.KimyasalTip = SystemParametresi.MetinGetir(288);
 			kimyasalMadde4.TicariKonsantrasyon = 12m;
-			kimyasalMadde4.TemizlikMaddeTipi = 2;
+			kimyasalMadde4.TemizlikMaddeTipi = (int)KimYasalTipEnum.Oksitleyici;
 			kimyasalMadde4.Yogunluk = 1.15m;
 			kimyasalMadde4.BirimFiyat = 1m;
 			list.Add(kimyasalMadde4);
@@ -51,7 +51,7 @@ namespace TalleRio.Components
 			kimyasalMadde5.KimyasalAd = SystemParametresi.MetinGetir(24342);
 			kimyasalMadde5.KimyasalTip = SystemParametresi.MetinGetir(314);
 			kimyasalMadde5.TicariKonsantrasyon = 100m;
-			kimyasalMadde5.TemizlikMaddeTipi = 3;
+			kimyasalMadde5.TemizlikMaddeTipi = (int)KimYasalTipEnum.Koagülant;
 			kimyasalMadde5.Yogunluk = 1.42m;
 			kimyasalMadde5.BirimFiyat = 1m;
 			list.Add(kimyasalMadde5);
@@ -60,7 +60,7 @@ namespace TalleRio.Components
 			kimyasalMadde6.KimyasalAd = SystemParametresi.MetinGetir(24108);
 			kimyasalMadde6.KimyasalTip = SystemParametresi.MetinGetir(314);
 			kimyasalMadde6.TicariKonsantrasyon = 17m;
-			kimyasalMadde6.TemizlikMaddeTipi = 3;
+			kimyasalMadde6.TemizlikMaddeTipi = (int)KimYasalTipEnum.Koagülant;
 			kimyasalMadde6.Yogunluk = 1.40m;
 			kimyasalMadde6.BirimFiyat = 1m;
 			list.Add(kimyasalMadde6);

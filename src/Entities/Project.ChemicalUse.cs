@@ -142,7 +142,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 0);
+        el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
             set { }
@@ -156,7 +156,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 0);
+       el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit);
                 return (((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAsitTipiDozaj) / 1000000) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk)));
             }
             set { }
@@ -166,7 +166,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-         el.TemizlikMaddeTipi == 1);
+         el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Alkali);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
                     (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
@@ -177,7 +177,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-      el.TemizlikMaddeTipi == 1);
+      el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Alkali);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakAlkaliTipiDozaj) / 1000000) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
@@ -188,7 +188,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 2);
+        el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
                     (Temizlikmaddesi.TicariKonsantrasyon / 100));
             }
@@ -199,7 +199,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 2);
+       el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((((BirUniteIcinKimyasalliTersYikamaPompaDebisi * 1000) * TesisdekullanilacakOksidantTipiDozaj) / 1000000) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk));
             }
@@ -210,7 +210,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-       el.TemizlikMaddeTipi == 0);
+       el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuAsitDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
@@ -221,7 +221,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-   el.TemizlikMaddeTipi == 2);
+   el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuOksidantDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
@@ -232,7 +232,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-    el.TemizlikMaddeTipi == 3);
+    el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Koagülant);
                 return ((HamGirisSuyuDebisi * 1000) * HamSuKoagulantDozaji * 0.000001M) /
                     ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
@@ -243,7 +243,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                    el.TemizlikMaddeTipi == 2);
+                    el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
                     TersYikamaSirasindaOksidantDozaji * 0.000001M) / (Temizlikmaddesi.TicariKonsantrasyon / 100);
             }
@@ -254,7 +254,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-              el.TemizlikMaddeTipi == 2);
+              el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((BirUniteicinTersYikamaPompaDebisi * 1000) *
                    TersYikamaSirasindaOksidantDozaji * 0.000001M) / ((Temizlikmaddesi.TicariKonsantrasyon / 100) * Temizlikmaddesi.Yogunluk);
             }
@@ -266,7 +266,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-    el.TemizlikMaddeTipi == 0);
+    el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAsitDozajPompaDebisi / 3600));
             }
             set { }
@@ -276,7 +276,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-          el.TemizlikMaddeTipi == 1);
+          el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Alkali);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaAlkaliDozajPompasi / 3600));
             }
             set { }
@@ -286,7 +286,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-        el.TemizlikMaddeTipi == 2);
+        el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return ((BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn) * (CEBYikamaOksidantDozajPompaDebisi / 3600));
             }
             set { }
@@ -313,7 +313,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-     el.TemizlikMaddeTipi == 2);
+     el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return (BirGundeYapabildigiTersYikamaSayisi *
                     TersYikamaSirasindaBWDozajlanacakOksidatMiktari * (BirinciTersYikamaSuresisn + IkinciTersYikamaSuresisn)) / 3600;
             }
@@ -324,7 +324,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                 el.TemizlikMaddeTipi == 3);
+                 el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Koagülant);
                 return HamSuBeslemesiSirasindaDozajlanacakKoagulantMiktari * BirGündeUretimYapabildigiSure;
             }
             set { }
@@ -334,7 +334,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-                el.TemizlikMaddeTipi == 0);
+                el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit);
                 return HamSuBeslemesiSirasindaDozajlanacakAsitMiktari * BirGündeUretimYapabildigiSure;
             }
             set { }
@@ -344,7 +344,7 @@ namespace TalleRio.Entities
             get
             {
                 var Temizlikmaddesi = KimyasalMaddeListe.Find(el =>
-          el.TemizlikMaddeTipi == 2);
+          el.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici);
                 return HamSuBeslemesiSirasindaDozajlanacakOksidantMiktari * BirGündeUretimYapabildigiSure;
             }
             set { }

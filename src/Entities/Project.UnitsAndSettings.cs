@@ -102,25 +102,25 @@ namespace TalleRio.Entities
 
         public decimal OxidantBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 2))?.BirimFiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == (int)KimYasalTipEnum.Oksitleyici))?.BirimFiyat ?? 0;
             set => AcidBasePrice = value;
         }
 
         public decimal AcidBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 0))?.BirimFiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == (int)KimYasalTipEnum.Asit))?.BirimFiyat ?? 0;
             set { }
         }
 
         public decimal AlcaliBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 1))?.BirimFiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == (int)KimYasalTipEnum.Alkali))?.BirimFiyat ?? 0;
             set { }
         }
 
         public decimal CoagulantBasePrice
         {
-            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == 3))?.BirimFiyat ?? 0;
+            get => (KimyasalMaddeListe.Find(k => k.TemizlikMaddeTipi == (int)KimYasalTipEnum.Koagülant))?.BirimFiyat ?? 0;
             set => AlcaliBasePrice = value;
         }
         public long KimyasalStokSuresigun { get; set; }
