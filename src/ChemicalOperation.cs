@@ -108,6 +108,8 @@ namespace TalleRio
             kid = kimyasalmadde.Id;
             txtKimyasalAd.Text = kimyasalmadde.KimyasalAd;
             cmbKimyasalTipi.SelectedIndex = TalleRio.Components.Tools.GetKimyasalTipiSelectedIndex(kimyasalmadde.KimyasalTip);
+            if (cmbKimyasalTipi.Items.Contains(kimyasalmadde.KimyasalTip))
+                cmbKimyasalTipi.SelectedItem = kimyasalmadde.KimyasalTip;
             nmrTicariKonsantrasyon.Value = kimyasalmadde.TicariKonsantrasyon;
             nmrYogunluk.Value = kimyasalmadde.Yogunluk;
             nmrBirimFiyat.Value = kimyasalmadde.BirimFiyat;
@@ -160,7 +162,8 @@ namespace TalleRio
         {
             KimyasalMadde c = anaPencere.proje.KimyasalMaddeListe.Find(u => u.Id == this.kid);
             c.KimyasalAd = txtKimyasalAd.Text;
-            c.KimyasalTip = cmbKimyasalTipi.Text;
+            if (cmbKimyasalTipi.Enabled)
+                c.KimyasalTip = cmbKimyasalTipi.Text;
             c.TicariKonsantrasyon = nmrTicariKonsantrasyon.Value;
             c.Yogunluk = nmrYogunluk.Value;
             c.BirimFiyat = nmrBirimFiyat.Value;
@@ -168,13 +171,15 @@ namespace TalleRio
 
         private void btnVazgec_Click(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.Cancel;
             this.PencereKapat();
 
         }
 
         public void PencereKapat()
         {
-            this.DialogResult = DialogResult.OK;
+            if (this.DialogResult == DialogResult.None)
+                this.DialogResult = DialogResult.OK;
             this.Opacity = 0;
         }
 

@@ -66,14 +66,17 @@ namespace TalleRio.Tests
             using (MainForm form = FormHelper.NewMainForm())
             {
                 Color color = Color.Empty;
+                Form cancelled = null;
                 FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalEkle_Click"), dialog =>
                 {
                     FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
                     color = FormHelper.Find<TextBox>(dialog, "txtKimyasalAd").BackColor;
                     FormHelper.Find<Button>(dialog, "btnVazgec").PerformClick();
+                    cancelled = dialog;
                 });
 
                 Assert.Equal(Color.Red, color);
+                Assert.Equal(DialogResult.Cancel, cancelled.DialogResult);
                 Assert.Equal(6, form.proje.KimyasalMaddeListe.Count);
             }
         }
@@ -118,6 +121,17 @@ namespace TalleRio.Tests
                 Assert.True(nameLocked);
                 Assert.Equal(15, form.proje.KimyasalMaddeListe[3].TicariKonsantrasyon);
                 Assert.Equal("NaOCl", form.proje.KimyasalMaddeListe[3].KimyasalAd);
+                Assert.Equal("Oxidant", form.proje.KimyasalMaddeListe[3].KimyasalTip);
+
+                FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalEkle_Click"), dialog =>
+                {
+                    FormHelper.Type(FormHelper.Find<TextBox>(dialog, "txtKimyasalAd"), "Citric Acid");
+                    FormHelper.Find<ComboBox>(dialog, "cmbKimyasalTipi").SelectedIndex = 2;
+                    FormHelper.Find<Button>(dialog, "btnTamam").PerformClick();
+                });
+                form.dgKimyasalListe.Rows[6].Selected = true;
+                FormHelper.Answering(() => FormHelper.Raise(form, "btnKimyasalDuzenle_Click"), dialog => FormHelper.Find<Button>(dialog, "btnTamam").PerformClick());
+                Assert.Equal("Organics", form.proje.KimyasalMaddeListe[6].KimyasalTip);
             }
         }
     }
