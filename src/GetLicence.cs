@@ -143,7 +143,7 @@ namespace TalleRio {
             this.lblDilAyar.Text = this.resM.GetString("Dil Ayar");
             this.lblSirketAd.Text = this.resM.GetString("Şirket Adı");
             this.lblIsUnvan.Text = this.resM.GetString("İş Ünvanı");
-            this.btnwithoutLicence.Text = this.resM.GetString("btnwithoutLicence") + "(" + this.licenceRights.ToString();
+            this.btnwithoutLicence.Text = this.resM.GetString("btnwithoutLicence") + "(" + this.licenceRights.ToString() + ")";
             this.lblSoyad.Text = this.resM.GetString("Soyad");
             this.lblAd.Text = this.resM.GetString("Ad");
             this.lblEposta.Text = this.resM.GetString("e-Posta");
@@ -170,6 +170,7 @@ namespace TalleRio {
         }
 
         private void SaveAndGetDetail () {
+            GetLicenceBratavia34v1Client licenceBratavia34v1Client = null;
             try
             {
                 DESCryptoServiceProvider CryptoProvider = new DESCryptoServiceProvider();
@@ -178,9 +179,10 @@ namespace TalleRio {
                 basicHttpBinding.CloseTimeout = new TimeSpan(0, 5, 59);
                 basicHttpBinding.ReceiveTimeout = new TimeSpan(0, 5, 59);
                 basicHttpBinding.OpenTimeout = new TimeSpan(0, 5, 59);
-                GetLicenceBratavia34v1Client licenceBratavia34v1Client = new GetLicenceBratavia34v1Client((System.ServiceModel.Channels.Binding)basicHttpBinding, new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["LicenceServiceAddress"]));
+                licenceBratavia34v1Client = new GetLicenceBratavia34v1Client((System.ServiceModel.Channels.Binding)basicHttpBinding, new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["LicenceServiceAddress"]));
                 int key = new Random().Next(100000, 999999);
                 string licenceKey = licenceBratavia34v1Client.GetLicence34x(Tools.Kullanici, licence.ad, licence.soyad, licence.sirketAd, licence.isUnvan, licence.ePosta, licence.Kita, licence.Ulke, Tools.GenD2(licence.ad, licence.soyad, licence.isUnvan, licence.ePosta, licence.sirketAd, key.ToString()), key.ToString(), Tools.ProgramVersiyon, licence.MacAddress, licence.DomainName);
+                licenceBratavia34v1Client.Close();
                 string str1 = string.Empty;
                 if (licenceKey.Length > 12)
                     str1 = licenceKey.Substring(0, 12);
@@ -218,6 +220,7 @@ namespace TalleRio {
             }
             catch
             {
+                licenceBratavia34v1Client?.Abort();
             }
         }
 

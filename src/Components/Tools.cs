@@ -408,7 +408,8 @@ namespace TalleRio.Components
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static byte[] GetHash(object inputString)
         {
-            return MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(inputString as string));
+            using (MD5 md5 = MD5.Create())
+                return md5.ComputeHash(Encoding.UTF8.GetBytes(inputString as string));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool isValidEmail(object inputEmail)
